@@ -1,0 +1,31 @@
+using UnityEngine;
+
+[SLua.CustomLuaClass]
+public class CSaveTime : MonoBehaviour
+{
+    public string targetKey = "";
+    public string eventID = "";
+    public float time = 0;
+    public bool isTrigger = true;
+    private bool isSend = false;
+
+    void Update()
+    {
+        if (!isTrigger)
+            return;
+
+        // Sends once when time reaches zero; on the next frame isSend resets and time keeps
+        // falling, so the event alternates frames.
+        if (!isSend && time <= 0)
+        {
+            isSend = true;
+            CMonUIManager.getInstance().sendEvent(eventID, gameObject, targetKey, gameObject.name);
+        }
+        else
+        {
+            isSend = false;
+
+            time -= Time.deltaTime;
+        }
+    }
+}
