@@ -1,0 +1,84 @@
+// Stand-in for UnityEngine.Resources and AssetBundle: text assets read from files (Host.resourcesFolder, or a bundle's file or folder); any other asset kind is a blank placeholder of the asked type ("missing art").
+using System;
+using System.IO;
+using System.Linq;
+
+namespace UnityEngine
+{
+	public sealed class Resources
+	{
+		static readonly string[] textExtensions = { ".txt", ".bytes", ".json", ".xml", ".csv", ".html", ".htm", ".yaml", ".fnt" };
+
+		public static Object Load(string path) => Load(path, typeof(Object));
+		public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
+		public static Object Load(string path, Type systemTypeInstance) => LoadFrom(Host.resourcesFolder, path, systemTypeInstance);
+
+		public static AsyncOperation UnloadUnusedAssets()
+		{
+			GC.Collect();
+			var op = new AsyncOperation();
+			op.Complete();
+			return op;
+		}
+
+		internal static Object LoadFrom(string folder, string path, Type type)
+		{
+			if (string.IsNullOrEmpty(path))
+				return null;
+			string file = textExtensions.Select(e => Path.Combine(folder, path + e)).FirstOrDefault(File.Exists);
+			if (type.IsAssignableFrom(typeof(TextAsset)) && file != null)
+				return new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) };
+			return type == typeof(TextAsset) ? null : Placeholder(Path.GetFileName(path), type);
+		}
+
+		internal static Object Placeholder(string name, Type type)
+		{
+			if (type.IsAbstract && type != typeof(Object))
+				return null;
+			if (type == typeof(Object) || type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))
+			{
+				var go = new GameObject(name);
+				Host.objects.Remove(go);
+				if (type == typeof(Object) || type == typeof(GameObject))
+					return go;
+				var c = go.GetComponent(type) ?? go.Attach(type);
+				if (c is MonoBehaviour mb)
+					Host.behaviours.Remove(mb);
+				return c;
+			}
+			var ctor = type.GetConstructors(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+				.OrderBy(c => c.GetParameters().Length).FirstOrDefault();
+			if (ctor == null)
+				return null;
+			var o = (Object)ctor.Invoke(ctor.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray());
+			o.name = name;
+			return o;
+		}
+	}
+
+	public class AssetBundle : Object
+	{
+		string path;
+
+		public static AssetBundle LoadFromFile(string path) => File.Exists(path) || Directory.Exists(path) ? new AssetBundle { path = path, name = Path.GetFileName(path) } : null;
+
+		public T LoadAsset<T>(string name) where T : Object => (T)LoadAsset(name, typeof(T));
+
+		public Object LoadAsset(string name, Type type)
+		{
+			if (path == null)
+				return null;
+			if (Directory.Exists(path))
+				return Resources.LoadFrom(path, name, type);
+			if (type.IsAssignableFrom(typeof(TextAsset)))
+				return new TextAsset(File.ReadAllBytes(path)) { name = name };
+			return Resources.Placeholder(name, type);
+		}
+
+		public void Unload(bool unloadAllLoadedObjects)
+		{
+			path = null;
+			Host.DestroyNow(this);
+		}
+	}
+}
