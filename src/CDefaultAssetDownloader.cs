@@ -44,7 +44,7 @@ internal class CDefaultAssetDownloader : MonoBehaviour
         CAssetLoaderManager.getInstance().DownloadAssets(files, OnProgress, OnError, OnComplete);
     }
 
-    private void OnProgress(float progress, float speed, long hasSize, long totalSize)
+    private void OnProgress(float progress, long speed, long hasSize, long totalSize)
     {
         System.Text.StringBuilder builder = new System.Text.StringBuilder();
         builder.Append("请稍候，首次进入游戏需要下载少量资源");

@@ -14,6 +14,7 @@ public enum JoyDirection
     downForward,
     downLeft,
     upLeft,
+    forward, forwardright, right, backright, back, backleft, left, forwardleft, None = zero,
 }
 
 [CustomLuaClass]

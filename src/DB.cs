@@ -13,6 +13,8 @@ using System.Collections.Generic;
 [SLua.CustomLuaClass]
 public class DB : MonoBehaviour {
 
+    public enum ClientQuality { high = 1, middle = 2, low = 3 }//手机性能(1高2中3低)
+
     private long mLastSendTimeHttp = 1;
     private List<int> mLocalLogError = new List<int>();
     private Dictionary<string, string> mHttpLogCache = new Dictionary<string, string>();

@@ -228,7 +228,7 @@ public class TimeManager : SingletonMono<TimeManager> {
     /// <param name="callback">回调函数</param>
     /// <param name="args">调度参数</param>
     /// <returns>调度的id</returns>
-	public static int RunAfterFrame(int afterFrame, ScheduleCallback callback, object args) {
+	public static int RunAfterFrame(int afterFrame, ScheduleCallback callback, object args = null) {
 		return ScheduleFrame(Time.frameCount + afterFrame, 0, 1, callback, args);
 	}
 

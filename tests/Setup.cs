@@ -5,10 +5,13 @@ using Xunit;
 
 static class TestRoot
 {
-	// A fresh root folder for the engine's paths, one a test.
+	// One root folder for the engine's paths a test run: GlobalPath reads them once.
+	static readonly string root = Path.Combine(Path.GetTempPath(), "gametest", Path.GetRandomFileName());
+
+	// A clean engine: no objects, time 0, the platform of a plain player.
 	public static string Fresh()
 	{
-		string root = Path.Combine(Path.GetTempPath(), "gametest", Path.GetRandomFileName());
+		UnityEngine.Host.platform = UnityEngine.RuntimePlatform.LinuxPlayer;
 		UnityEngine.Host.Reset(root);
 		return root;
 	}

@@ -13,7 +13,6 @@ namespace SLua
 	{
 		const int Magic = 0x534C5541;
 		const int Reg = (int)LuaRegistry.Index;
-		const BindingFlags Any = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 
 		public static int lua_gettop(IntPtr l) { return LuaDLL.lua_gettop(l); }
 
@@ -413,75 +412,6 @@ namespace SLua
 			if (t.IsInstanceOfType(o))
 				return o;
 			return t.IsEnum ? Enum.ToObject(t, o) : Convert.ChangeType(o, Nullable.GetUnderlyingType(t) ?? t);
-		}
-
-		// Members no wrapper registers are reached through reflection: fields, properties, list items, methods.
-		internal static int fbget(IntPtr l)
-		{
-			Lua L = LuaState.lua(l);
-			object o = checkSelf(l);
-			L.PushBoolean(true);
-			if (L.Type(2) == LuaType.Number && o is IList list)
-			{
-				pushValue(l, list[(int)L.ToInteger(2)]);
-				return 2;
-			}
-			string k = L.ToString(2, false);
-			Type t = o.GetType();
-			PropertyInfo pi = t.GetProperties(Any).FirstOrDefault(x => x.Name == k && x.GetIndexParameters().Length == 0);
-			FieldInfo fi = t.GetFields(Any).FirstOrDefault(x => x.Name == k);
-			if (pi != null && pi.CanRead)
-				pushValue(l, pi.GetValue(o));
-			else if (fi != null)
-				pushValue(l, fi.GetValue(o));
-			else
-			{
-				L.PushNil();
-				L.PushBoolean(t.GetMethods(Any).Any(x => x.Name == k));
-				return 3;
-			}
-			return 2;
-		}
-
-		internal static int fbset(IntPtr l)
-		{
-			Lua L = LuaState.lua(l);
-			object o = checkSelf(l);
-			Type t = o.GetType();
-			string k = L.Type(2) == LuaType.String ? L.ToString(2, false) : null;
-			PropertyInfo pi = t.GetProperties(Any).FirstOrDefault(x => x.Name == k && x.GetIndexParameters().Length == 0);
-			FieldInfo fi = t.GetFields(Any).FirstOrDefault(x => x.Name == k);
-			if (k == null && o is IList list)
-				list[(int)L.ToInteger(2)] = toType(L, 3, t.IsArray ? t.GetElementType() : t.IsGenericType ? t.GetGenericArguments()[0] : typeof(object));
-			else if (pi != null && pi.CanWrite)
-				pi.SetValue(o, toType(L, 3, pi.PropertyType));
-			else if (fi != null)
-				fi.SetValue(o, toType(L, 3, fi.FieldType));
-			else
-				throw new LuaError("no writable member '" + k + "' in " + t.Name);
-			L.PushBoolean(true);
-			return 1;
-		}
-
-		internal static int fbcall(IntPtr l)
-		{
-			Lua L = LuaState.lua(l);
-			object o = checkSelf(l);
-			string k = L.ToString(2, false);
-			int n = L.GetTop() - 2;
-			foreach (MethodInfo m in o.GetType().GetMethods(Any))
-			{
-				ParameterInfo[] ps = m.GetParameters();
-				if (m.Name != k || ps.Length != n || m.ContainsGenericParameters || !ps.Select((x, i) => match(L, i + 3, x.ParameterType)).All(b => b))
-					continue;
-				object r = m.Invoke(m.IsStatic ? null : o, ps.Select((x, i) => toType(L, i + 3, x.ParameterType)).ToArray());
-				L.PushBoolean(true);
-				if (m.ReturnType == typeof(void))
-					return 1;
-				pushValue(l, r);
-				return 2;
-			}
-			throw new LuaError("no method " + k + " taking " + n + " arguments in " + o.GetType().Name);
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace SLua
 		static List<KeraLua.LuaFunction> keep = new List<KeraLua.LuaFunction>();
 
 		const string boot = """
-			local R, gc, tostr, fbget, fbset, fbcall, csload = ...
+			local R, gc, tostr, csload = ...
 			local rawget, rawset, setmetatable, error, type = rawget, rawset, setmetatable, error, type
 			local function ck(ok, ...) if ok then return ... end error((...), 2) end
 			local function wrap(f) return function(...) return ck(f(...)) end end
@@ -43,12 +43,6 @@ namespace SLua
 					t = n
 				end
 				return t
-			end
-			local function fb(o, k)
-				local ok, v, m = fbget(o, k)
-				if not ok then error(v, 3) end
-				if m then return function(s, ...) return ck(fbcall(s, k, ...)) end end
-				return v
 			end
 			local function class(name)
 				local c = {m = {}, g = {}, s = {}, sg = {}, ss = {}, st = name and path(name) or {}}
@@ -62,7 +56,6 @@ namespace SLua
 							if v then return ck(v(o)) end
 							x = x.base
 						until not x
-						return fb(o, k)
 					end,
 					__newindex = function(o, k, v)
 						local x = c
@@ -71,7 +64,7 @@ namespace SLua
 							if f then return ck(f(o, v)) end
 							x = x.base
 						until not x
-						return ck(fbset(o, k, v))
+						error("no writable member '" .. tostring(k) .. "' in " .. tostring(name), 2)
 					end}
 				setmetatable(c.st, {
 					__index = function(t, k)
@@ -141,9 +134,9 @@ namespace SLua
 			lock (states) { states[L] = this; luas[L] = vm; }
 			vm.LoadBuffer(Encoding.UTF8.GetBytes(boot), "slua");
 			vm.NewTable();
-			foreach (LuaCSFunction f in new LuaCSFunction[] { LuaObject.gc, LuaObject.tostr, LuaObject.fbget, LuaObject.fbset, LuaObject.fbcall, csload })
+			foreach (LuaCSFunction f in new LuaCSFunction[] { LuaObject.gc, LuaObject.tostr, csload })
 				pushFunction(vm, f);
-			call(vm, 7, 7);
+			call(vm, 4, 7);
 			refs = new int[7];
 			for (int i = 6; i >= 0; i--)
 				refs[i] = vm.Ref(LuaRegistry.Index);

@@ -14,11 +14,13 @@ namespace UnityEngine
 		public delegate void LowMemoryCallback();
 		internal static LogCallback logHandlers;
 		internal static LowMemoryCallback lowMemoryHandlers;
+		internal static Func<bool> quitHandlers;
 		static string data, streaming, persistent;
 		[ThreadStatic] static bool raising;
 
 		public static event LogCallback logMessageReceived { add { logHandlers += value; } remove { logHandlers -= value; } }
 		public static event LowMemoryCallback lowMemory { add { lowMemoryHandlers += value; } remove { lowMemoryHandlers -= value; } }
+		public static event Func<bool> wantsToQuit { add { quitHandlers += value; } remove { quitHandlers -= value; } }
 		public static RuntimePlatform platform { get { return Host.platform; } }
 		public static bool isEditor { get { var p = Host.platform; return p == RuntimePlatform.WindowsEditor || p == RuntimePlatform.OSXEditor || p == RuntimePlatform.LinuxEditor; } }
 		public static bool isPlaying { get { return true; } }
@@ -32,7 +34,11 @@ namespace UnityEngine
 		{
 			get { return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable() ? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable; }
 		}
-		public static void Quit() { Host.quitRequested = true; }
+		public static void Quit()
+		{
+			if (quitHandlers != null) foreach (Func<bool> h in quitHandlers.GetInvocationList()) if (!h()) return;
+			Host.quitRequested = true;
+		}
 		public static void OpenURL(string url) { Debug.Log("Application.OpenURL: " + url); }
 
 		static void Root() { if (data == null) SetRoot(AppContext.BaseDirectory); }

@@ -9,11 +9,8 @@ namespace UnityEngine
 		internal GameObject go;
 		public GameObject gameObject { get { return go; } }
 		public Transform transform { get { return go?.transform; } }
-		public string tag { get { return go.tag; } set { go.tag = value; } }
-		public bool CompareTag(string tag) { return go.tag == tag; }
 		public T GetComponent<T>() { return go.GetComponent<T>(); }
 		public Component GetComponent(Type type) { return go.GetComponent(type); }
-		public Component GetComponent(string type) { return go.GetComponent(type); }
 		public bool TryGetComponent<T>(out T component) { return go.TryGetComponent(out component); }
 		public T[] GetComponents<T>() { return go.GetComponents<T>(); }
 		public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
@@ -49,27 +46,18 @@ namespace UnityEngine
 	{
 		internal bool awoken, started, onEnabled;
 
-		public static void print(object message) { Debug.Log(message); }
+		public void Invoke(string methodName, float time) { Host.invokes.Add(new Host.Invocation { owner = this, method = methodName, due = Time.time + time }); }
 
-		public void Invoke(string methodName, float time) { InvokeRepeating(methodName, time, -1f); }
-		public void InvokeRepeating(string methodName, float time, float repeatRate) { Host.invokes.Add(new Host.Invocation { owner = this, method = methodName, due = Time.time + time, rate = repeatRate }); }
-		public void CancelInvoke() { Host.invokes.RemoveAll(i => i.owner == (object)this); }
-		public void CancelInvoke(string methodName) { Host.invokes.RemoveAll(i => i.owner == (object)this && i.method == methodName); }
-		public bool IsInvoking() { return Host.invokes.Exists(i => i.owner == (object)this); }
-		public bool IsInvoking(string methodName) { return Host.invokes.Exists(i => i.owner == (object)this && i.method == methodName); }
-
-		public Coroutine StartCoroutine(IEnumerator routine) { return Host.StartCoroutine(this, routine, null); }
-		public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
+		public Coroutine StartCoroutine(IEnumerator routine) { return Host.StartCoroutine(this, routine); }
 		public Coroutine StartCoroutine(string methodName, object value)
 		{
 			Host.Invoke(this, methodName, value, true, out object res);
 			var r = res as IEnumerator;
 			if (r == null) { Debug.LogError("Coroutine '" + methodName + "' couldn't be started!"); return null; }
-			return Host.StartCoroutine(this, r, methodName);
+			return Host.StartCoroutine(this, r);
 		}
 		public void StopCoroutine(Coroutine routine) { if (routine != null) Host.Stop(routine); }
 		public void StopCoroutine(IEnumerator routine) { foreach (var c in Host.coroutines.ToArray()) if (c.owner == (object)this && c.root == routine) Host.Stop(c); }
-		public void StopCoroutine(string methodName) { foreach (var c in Host.coroutines.ToArray()) if (c.owner == (object)this && c.method == methodName) Host.Stop(c); }
 		public void StopAllCoroutines() { foreach (var c in Host.coroutines.ToArray()) if (c.owner == (object)this) Host.Stop(c); }
 	}
 }

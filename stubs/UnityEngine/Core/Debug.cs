@@ -29,8 +29,8 @@ namespace UnityEngine
 			if (!logEnabled || !(type == LogType.Exception || filterLogType != LogType.Exception && type <= filterLogType)) return;
 			msg = msg ?? "Null";
 			if (type == LogType.Log) Console.Out.WriteLine(msg);
-			else Console.Error.WriteLine(type + ": " + msg);
-			Application.Raise(msg, stack ?? new StackTrace(3, false).ToString(), type);
+			else Console.Error.WriteLine(type + ": " + msg + (type == LogType.Exception ? Environment.NewLine + stack : ""));
+			if (Application.logHandlers != null) Application.Raise(msg, stack ?? new StackTrace(3, false).ToString(), type);
 		}
 	}
 
@@ -42,7 +42,6 @@ namespace UnityEngine
 		static string S(object m) { return m == null ? "Null" : m.ToString(); }
 		public static void Log(object message) { logger.Write(LogType.Log, S(message)); }
 		public static void Log(object message, Object context) { logger.Write(LogType.Log, S(message)); }
-		public static void LogFormat(string format, params object[] args) { logger.Write(LogType.Log, string.Format(format, args)); }
 		public static void LogWarning(object message) { logger.Write(LogType.Warning, S(message)); }
 		public static void LogWarning(object message, Object context) { logger.Write(LogType.Warning, S(message)); }
 		public static void LogWarningFormat(string format, params object[] args) { logger.Write(LogType.Warning, string.Format(format, args)); }

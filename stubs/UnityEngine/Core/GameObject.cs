@@ -36,7 +36,6 @@ namespace UnityEngine
 				return !destroyed;
 			}
 		}
-		public bool CompareTag(string tag) { return this.tag == tag; }
 
 		public void SetActive(bool value)
 		{
@@ -71,6 +70,8 @@ namespace UnityEngine
 				var old = tr;
 				comps.Remove(old);
 				tr = (Transform)Attach(componentType);
+				comps.Remove(tr);
+				comps.Insert(0, tr);
 				tr.TakeOver(old);
 				old.destroyed = true;
 				return tr;
@@ -89,7 +90,7 @@ namespace UnityEngine
 			return null;
 		}
 		public T GetComponent<T>() { return GetComponent(typeof(T)) is T t ? t : default(T); }
-		public Component GetComponent(string type) { return comps.Find(c => c.GetType().Name == type || c.GetType().FullName == type); }
+		public Component GetComponent(string type) { return comps.Find(c => !c.destroyed && (c.GetType().Name == type || c.GetType().FullName == type)); }
 		public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
 		public T[] GetComponents<T>() { var l = new List<T>(); Collect(this, typeof(T), true, false, l); return l.ToArray(); }
 		public T GetComponentInChildren<T>() { return GetComponentInChildren<T>(false); }
@@ -101,7 +102,6 @@ namespace UnityEngine
 		}
 		public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) { var l = new List<T>(); Collect(this, typeof(T), includeInactive, true, l); return l.ToArray(); }
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) { var l = new List<Component>(); Collect(this, type, includeInactive, true, l); return l.ToArray(); }
 		public T GetComponentInParent<T>()
 		{
 			for (Transform t = tr; t != null; t = t.parent)
@@ -127,7 +127,6 @@ namespace UnityEngine
 		}
 		public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
 		public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
-		public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
 		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
 		{
 			var l = new List<MonoBehaviour>();

@@ -13,7 +13,7 @@ namespace UnityEngine
 		public static string resourcesFolder = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources");
 		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
 
-		internal sealed class Invocation { public MonoBehaviour owner; public string method; public float due, rate; }
+		internal sealed class Invocation { public MonoBehaviour owner; public string method; public float due; }
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
 		internal static readonly List<KeyValuePair<Object, float>> destroyQueue = new List<KeyValuePair<Object, float>>();
@@ -35,11 +35,13 @@ namespace UnityEngine
 			while (posted.TryDequeue(out _)) { }
 			Application.logHandlers = null;
 			Application.lowMemoryHandlers = null;
+			Application.quitHandlers = null;
 			quitRequested = quitDone = lowRaised = false;
 			fixedAcc = 0;
 			Time.Reset();
 			Debug.ResetLogger();
 			Application.SetRoot(rootFolder);
+			SceneManagement.SceneManager.Reset();
 			RunInitializers();
 		}
 
@@ -49,6 +51,8 @@ namespace UnityEngine
 			mainThread = Thread.CurrentThread;
 			Time.Step(deltaTime);
 			while (posted.TryDequeue(out var a)) { try { a(); } catch (Exception e) { Debug.LogException(e); } }
+			foreach (var mb in behaviours.ToArray())
+				if (!mb.started && !mb.destroyed && mb.isActiveAndEnabled) { mb.started = true; Send(mb, "Start"); }
 			float dt = Time.deltaTime, fdt = Time.fixedDeltaTime;
 			fixedAcc += dt;
 			for (int n = 0; fixedAcc >= fdt && fdt > 0; n++)
@@ -60,8 +64,6 @@ namespace UnityEngine
 				Resume(typeof(WaitForFixedUpdate));
 			}
 			Time.deltaTime = dt;
-			foreach (var mb in behaviours.ToArray())
-				if (!mb.started && !mb.destroyed && mb.isActiveAndEnabled) { mb.started = true; Send(mb, "Start"); }
 			Pass("Update");
 			RunInvokes();
 			Resume(null);
@@ -165,7 +167,7 @@ namespace UnityEngine
 		internal static bool Send(MonoBehaviour mb, string name, object arg = null, bool allowArg = false)
 		{
 			if (!Invoke(mb, name, arg, allowArg, out var r)) return false;
-			if (r is IEnumerator e && !mb.destroyed) StartCoroutine(mb, e, name);
+			if (r is IEnumerator e && !mb.destroyed) StartCoroutine(mb, e);
 			return true;
 		}
 
@@ -241,11 +243,11 @@ namespace UnityEngine
 			c.destroyed = true;
 		}
 
-		internal static Coroutine StartCoroutine(MonoBehaviour mb, IEnumerator routine, string method)
+		internal static Coroutine StartCoroutine(MonoBehaviour mb, IEnumerator routine)
 		{
 			if (routine == null) { Debug.LogError("StartCoroutine: routine is null"); return null; }
 			if (mb.destroyed || !mb.go.activeInHierarchy) { Debug.LogError("Coroutine couldn't be started because the the game object '" + mb.name + "' is inactive!"); return null; }
-			var c = new Coroutine { owner = mb, root = routine, method = method };
+			var c = new Coroutine { owner = mb, root = routine };
 			c.stack.Push(routine);
 			coroutines.Add(c);
 			Advance(c);
@@ -265,8 +267,10 @@ namespace UnityEngine
 				if (!more)
 				{
 					c.stack.Pop();
-					if (c.stack.Count == 0) Stop(c);
-					continue;
+					if (c.stack.Count > 0) continue;
+					Stop(c);
+					foreach (var o in coroutines.ToArray()) if (o.wait == (object)c) Advance(o);
+					return;
 				}
 				var y = top.Current;
 				if (y is IEnumerator e2) { c.stack.Push(e2); continue; }
@@ -302,9 +306,7 @@ namespace UnityEngine
 			foreach (var inv in invokes.ToArray())
 			{
 				if (inv.owner.destroyed) { invokes.Remove(inv); continue; }
-				if (Time.time < inv.due || !invokes.Contains(inv)) continue;
-				if (inv.rate < 0) invokes.Remove(inv);
-				else inv.due += inv.rate;
+				if (Time.time < inv.due || !invokes.Remove(inv)) continue;
 				Send(inv.owner, inv.method);
 			}
 		}

@@ -47,13 +47,15 @@ namespace UnityEngine
 
 		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
 		public static Object FindObjectOfType(Type type) { var a = FindObjectsOfType(type); return a.Length > 0 ? a[0] : null; }
-		public static T[] FindObjectsOfType<T>() where T : Object { return Array.ConvertAll(FindObjectsOfType(typeof(T)), o => (T)o); }
-		public static Object[] FindObjectsOfType(Type type)
+		public static T[] FindObjectsOfType<T>() where T : Object { return FindObjectsOfType<T>(false); }
+		public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object { return Array.ConvertAll(FindObjectsOfType(typeof(T), includeInactive), o => (T)o); }
+		public static Object[] FindObjectsOfType(Type type) { return FindObjectsOfType(type, false); }
+		static Object[] FindObjectsOfType(Type type, bool includeInactive)
 		{
 			var r = new List<Object>();
 			foreach (var go in Host.objects.ToArray())
 			{
-				if (!go.activeInHierarchy) continue;
+				if (!includeInactive && !go.activeInHierarchy) continue;
 				if (type.IsInstanceOfType(go)) r.Add(go);
 				foreach (var c in go.comps) if (type.IsInstanceOfType(c)) r.Add(c);
 			}
@@ -62,7 +64,6 @@ namespace UnityEngine
 
 		public static Object Instantiate(Object original) { return Clone(original, null, false); }
 		public static T Instantiate<T>(T original) where T : Object { return (T)Clone(original, null, false); }
-		public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Clone(original, parent, false); }
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
 		{
 			var r = Clone(original, null, true);
@@ -148,8 +149,6 @@ namespace UnityEngine
 	public class TextAsset : Object
 	{
 		byte[] data;
-		public TextAsset() : this("") { }
-		public TextAsset(string text) { data = System.Text.Encoding.UTF8.GetBytes(text ?? ""); }
 		internal TextAsset(byte[] bytes) { data = bytes; }
 		public string text
 		{

@@ -64,7 +64,6 @@ namespace UnityEngine
 		static System.Random rng = new System.Random();
 		public static int Range(int min, int max) { return min < max ? rng.Next(min, max) : min; }
 		public static float Range(float min, float max) { return min + (float)rng.NextDouble() * (max - min); }
-		public static float value { get { return (float)rng.NextDouble(); } }
 		public static Vector3 insideUnitSphere
 		{
 			get

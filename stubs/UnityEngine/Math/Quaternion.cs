@@ -88,11 +88,6 @@ namespace UnityEngine
 			float wa = (float)(Math.Sin((1 - t) * th) / sn), wb = (float)(Math.Sin(t * th) / sn);
 			return new Quaternion(a.x * wa + b.x * wb, a.y * wa + b.y * wb, a.z * wa + b.z * wb, a.w * wa + b.w * wb);
 		}
-		public static float Angle(Quaternion a, Quaternion b)
-		{
-			float d = Math.Min(Math.Abs(Dot(a, b)), 1f);
-			return d > 0.999999f ? 0f : (float)Math.Acos(d) * 2f * Mathf.Rad2Deg;
-		}
 
 		public static Quaternion operator *(Quaternion a, Quaternion b)
 		{
@@ -115,7 +110,7 @@ namespace UnityEngine
 		public override string ToString() { return string.Format("({0:F5}, {1:F5}, {2:F5}, {3:F5})", x, y, z, w); }
 	}
 
-	public struct Matrix4x4 : IEquatable<Matrix4x4>
+	public struct Matrix4x4
 	{
 		public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
 
@@ -168,10 +163,6 @@ namespace UnityEngine
 			float w = m30 * p.x + m31 * p.y + m32 * p.z + m33;
 			return w != 0 && w != 1 ? v / w : v;
 		}
-		public Vector3 MultiplyVector(Vector3 v)
-		{
-			return new Vector3(m00 * v.x + m01 * v.y + m02 * v.z, m10 * v.x + m11 * v.y + m12 * v.z, m20 * v.x + m21 * v.y + m22 * v.z);
-		}
 		public Matrix4x4 inverse
 		{
 			get
@@ -201,14 +192,5 @@ namespace UnityEngine
 				return inv;
 			}
 		}
-		public static bool operator ==(Matrix4x4 a, Matrix4x4 b) { return a.Equals(b); }
-		public static bool operator !=(Matrix4x4 a, Matrix4x4 b) { return !a.Equals(b); }
-		public bool Equals(Matrix4x4 o)
-		{
-			for (int i = 0; i < 16; i++) if (this[i % 4, i / 4] != o[i % 4, i / 4]) return false;
-			return true;
-		}
-		public override bool Equals(object o) { return o is Matrix4x4 m && Equals(m); }
-		public override int GetHashCode() { return HashCode.Combine(m00, m11, m22, m33, m03, m13, m23); }
 	}
 }

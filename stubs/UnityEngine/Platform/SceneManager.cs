@@ -44,6 +44,7 @@ namespace UnityEngine.SceneManagement
 		internal static Scene Reset()
 		{
 			scenes.Clear();
+			sceneLoaded = null;
 			return active = Add("Boot");
 		}
 

@@ -1,4 +1,4 @@
-// Stand-in for the UnityEngine.UI / EventSystems bases of TextMesh Pro and legacy Text, the UnityEngine.TextCore types TMPro names, and UnityEngine.AndroidJavaObject (declared only): they hold colour and text.
+// Stand-in for the UnityEngine.UI / EventSystems bases of TextMesh Pro and legacy Text, the UnityEngine.TextCore types TMPro names, and UnityEngine.AndroidJavaObject / UnityEngine.Android (declared only): they hold colour and text.
 namespace UnityEngine.EventSystems
 {
 	public abstract class UIBehaviour : MonoBehaviour
@@ -47,4 +47,9 @@ namespace UnityEngine.TextCore.LowLevel
 namespace UnityEngine
 {
 	public class AndroidJavaObject { }
+}
+
+namespace UnityEngine.Android
+{
+	public struct Permission { }
 }

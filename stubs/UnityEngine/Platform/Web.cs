@@ -1,7 +1,6 @@
 // Stand-in for UnityEngine.Networking (UnityWebRequest, its AsyncOperation, DownloadHandler, CertificateHandler), UnityEngine.WWW and UnityEngine.Ping: real requests over HttpClient, file:// and plain paths read from disk, ICMP ping.
 using System;
 using System.IO;
-using System.Net;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;

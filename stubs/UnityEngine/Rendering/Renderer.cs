@@ -70,6 +70,8 @@ namespace UnityEngine
 		public Transform[] bones = new Transform[0];
 		public Bounds localBounds;
 		internal override Bounds LocalBounds() => localBounds;
+		// No bones move here, so the baked mesh is the shared mesh as it stands.
+		public void BakeMesh(Mesh mesh) { mesh.CombineMeshes(new[] { new CombineInstance { mesh = sharedMesh } }, true, false, false); }
 	}
 
 	public class TrailRenderer : Renderer

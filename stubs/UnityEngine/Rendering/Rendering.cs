@@ -4,6 +4,7 @@ namespace UnityEngine
 	public sealed class Graphics
 	{
 		public static void Blit(Texture source, RenderTexture dest) { }
+		public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer) { }
 		public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
 		public static void ExecuteCommandBuffer(Rendering.CommandBuffer buffer) { }
 	}

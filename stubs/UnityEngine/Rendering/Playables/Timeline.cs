@@ -32,21 +32,18 @@ namespace UnityEngine.Timeline
 	[AttributeUsage(AttributeTargets.Class)]
 	public class TrackBindingTypeAttribute : Attribute
 	{
-		public readonly Type type;
-		public TrackBindingTypeAttribute(Type type) { this.type = type; }
+		public TrackBindingTypeAttribute(Type type) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public class TrackClipTypeAttribute : Attribute
 	{
-		public readonly Type inspectedType;
-		public TrackClipTypeAttribute(Type clipClass) { inspectedType = clipClass; }
+		public TrackClipTypeAttribute(Type clipClass) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class)]
 	public class TrackColorAttribute : Attribute
 	{
-		public Color color { get; }
-		public TrackColorAttribute(float r, float g, float b) { color = new Color(r, g, b); }
+		public TrackColorAttribute(float r, float g, float b) { }
 	}
 }

@@ -17,11 +17,12 @@ namespace UnityEngine.Rendering.Universal
 	public class UniversalAdditionalCameraData : MonoBehaviour
 	{
 		int rendererIndex = -1;
+		List<Camera> stack = new List<Camera>();
 		public float version => 2f;
 		public bool renderShadows = true, clearDepth = true, renderPostProcessing, stopNaN, dithering, allowXRRendering = true;
 		public CameraOverrideOption requiresDepthOption = CameraOverrideOption.UsePipelineSettings, requiresColorOption = CameraOverrideOption.UsePipelineSettings;
 		public CameraRenderType renderType = CameraRenderType.Base;
-		public List<Camera> cameraStack { get; } = new List<Camera>();
+		public List<Camera> cameraStack => stack;
 		public LayerMask volumeLayerMask = 1;
 		public Transform volumeTrigger;
 		public VolumeStack volumeStack;

@@ -1,0 +1,60 @@
+// The start: does the Unity player's part and no more. It opens the login scene (CLogin), lays the boot
+// objects that the Main scene holds when CLogin loads it, adds CCamera and CMainwork there, and runs
+// frames until the game quits or the frame count runs out.
+using System;
+using System.IO;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public static class Boot
+{
+	// The login scene, whose CLogin loads "Main"; Main's objects are laid when it loads.
+	public static CLogin OpenLogin()
+	{
+		SceneManager.sceneLoaded += (scene, mode) =>
+		{
+			if (scene.name == "Main")
+			{
+				CreateMain();
+			}
+		};
+		return new GameObject("Login").AddComponent<CLogin>();
+	}
+
+	public static void CreateMain()
+	{
+		GameObject mainCamera = new GameObject("Main Camera", typeof(Camera));
+		mainCamera.tag = "MainCamera";
+		new GameObject("Head Camera", typeof(Camera));
+		new GameObject("Camera_hj", typeof(Camera));
+		new GameObject("Directional light", typeof(Light));
+		GameObject uiRoot = new GameObject("UI Root", typeof(UIRoot));
+		new GameObject("Camera", typeof(Camera), typeof(UICamera)).transform.SetParent(uiRoot.transform, false);
+		new GameObject("Camera_Front", typeof(Camera)).transform.SetParent(uiRoot.transform, false);
+		new GameObject("Camera_Blood_Huanjing", typeof(Camera)).transform.SetParent(uiRoot.transform, false);
+		foreach (string name in new[] { "Container_Game", "Container_Main", "Container_Alert", "Container_Float", "Container_Mask" })
+		{
+			new GameObject(name).transform.SetParent(uiRoot.transform, false);
+		}
+		mainCamera.AddComponent<CCamera>();
+		mainCamera.AddComponent<CMainwork>();
+	}
+
+	// Example -- [frames] [root folder]
+	public static int Main(string[] args)
+	{
+		int frames = args.Length > 0 ? int.Parse(args[0]) : int.MaxValue;
+		string root = args.Length > 1 ? args[1] : Path.Combine(Path.GetTempPath(), "game-run");
+		Host.Reset(Path.GetFullPath(root));
+		OpenLogin();
+		int frame = 0;
+		while (frame < frames && Host.RunFrame(1f / 30))
+		{
+			if (++frame % 30 == 0)
+			{
+				Console.WriteLine("[host] frame " + Time.frameCount + ", time " + Time.time.ToString("F1") + "s");
+			}
+		}
+		return 0;
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine.Rendering.Universal;
+
+/// <summary>
+/// The renderer feature that draws the HuanJing (environment) scenes' pass. GameProfiler switches
+/// it on and off by its type; the drawing itself is the render pipeline's, which does not run here.
+/// </summary>
+public class HJRenderFeature : ScriptableRendererFeature
+{
+}

@@ -1,0 +1,97 @@
+// Stand-in for NGUI's controls (UIButton, UIProgressBar/UISlider, UIToggle, UIInput, UIScrollView, UIGrid, UISpriteAnimation): their values and settings; UIGrid lays its children out.
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIWidgetContainer : MonoBehaviour { }
+
+public class UIButtonColor : UIWidgetContainer
+{
+	public Color defaultColor = Color.white;
+}
+
+public class UIButton : UIButtonColor
+{
+	public string normalSprite;
+	public string btnKey, eventID; // fork: the key and event the button stands for
+}
+
+public class UIProgressBar : UIWidgetContainer
+{
+	public List<EventDelegate> onChange = new List<EventDelegate>();
+	float mValue = 1f;
+	public float value { get { return mValue; } set { Set(value, true); } }
+	public void Set(float value, bool notify = true) // fork: notify picks whether onChange runs
+	{
+		value = Mathf.Clamp01(value);
+		if (mValue == value) return;
+		mValue = value;
+		if (notify) EventDelegate.Execute(onChange);
+	}
+}
+
+public class UISlider : UIProgressBar { }
+
+public class UIToggle : UIWidgetContainer
+{
+	public static UIToggle current;
+	public List<EventDelegate> onChange = new List<EventDelegate>();
+	bool mValue;
+	public bool value
+	{
+		get { return mValue; }
+		set
+		{
+			if (mValue == value) return;
+			mValue = value;
+			var was = current;
+			current = this;
+			EventDelegate.Execute(onChange);
+			current = was;
+		}
+	}
+}
+
+public class UIInput : MonoBehaviour
+{
+	public string value = "";
+	public bool isSelected, selectAllTextOnFocus = true;
+}
+
+public class UIScrollView : MonoBehaviour
+{
+	public enum Movement { Horizontal, Vertical, Unrestricted, Custom }
+	public Movement movement = Movement.Horizontal;
+	public float scrollX, scrollY; // fork: scroll amounts
+}
+
+public class UISpriteAnimation : MonoBehaviour
+{
+	public string namePrefix = "";
+}
+
+public class UIGrid : UIWidgetContainer
+{
+	public enum Arrangement { Horizontal, Vertical }
+	public Arrangement arrangement = Arrangement.Horizontal;
+	public int maxPerLine;
+	public float cellWidth = 200f, cellHeight = 200f;
+	public bool repositionNow;
+
+	void Start() { Reposition(); }
+	void Update() { if (repositionNow) Reposition(); }
+
+	public void Reposition()
+	{
+		repositionNow = false;
+		int i = 0;
+		foreach (Transform t in transform)
+		{
+			if (!t.gameObject.activeSelf) continue;
+			int line = maxPerLine > 0 ? i / maxPerLine : 0, pos = maxPerLine > 0 ? i % maxPerLine : i;
+			t.localPosition = arrangement == Arrangement.Horizontal
+				? new Vector3(pos * cellWidth, -line * cellHeight, t.localPosition.z)
+				: new Vector3(line * cellWidth, -pos * cellHeight, t.localPosition.z);
+			i++;
+		}
+	}
+}
