@@ -61,13 +61,13 @@ public class CMonUIManager
         }
         CLoaderManager.GetInstance().LoadAsyn<GameObject>(assetName, (name, obj, param) =>
         {
-            if (GetView(viewName) != null)
-            {
-                Object.Destroy(obj);
-            }
-            else
+            if (GetView(viewName) == null)
             {
                 AddView(viewName, obj as GameObject, containerName, parentViewName);
+            }
+            else if (obj != null)
+            {
+                Object.Destroy(obj);
             }
             showUI(viewName, viewName, eventID);
         }, true);

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.IO;
+using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -11,8 +13,36 @@ static class TestRoot
 	// A clean engine: no objects, time 0, the platform of a plain player.
 	public static string Fresh()
 	{
-		UnityEngine.Host.platform = UnityEngine.RuntimePlatform.LinuxPlayer;
-		UnityEngine.Host.Reset(root);
+		Host.platform = RuntimePlatform.LinuxPlayer;
+		Host.Reset(root);
 		return root;
+	}
+
+	public static void Frames(int count)
+	{
+		for (int i = 0; i < count; i++)
+		{
+			Host.RunFrame(1f / 30);
+		}
+	}
+
+	// Runs frames until the start has added CUpdatework, 300 at the most.
+	public static void UntilStarted()
+	{
+		for (int i = 0; i < 300 && Object.FindObjectOfType<CUpdatework>() == null; i++)
+		{
+			Host.RunFrame(1f / 30);
+		}
+	}
+
+	// The program's start: the login scene, then Main, until CUpdatework ticks; the log lines it gave.
+	public static List<string> StartGame()
+	{
+		Fresh();
+		var log = new List<string>();
+		Application.logMessageReceived += (condition, stack, type) => log.Add(condition);
+		Boot.OpenLogin();
+		UntilStarted();
+		return log;
 	}
 }

@@ -28,7 +28,30 @@ namespace UnityEngine
 			string file = textExtensions.Select(e => Path.Combine(folder, path + e)).FirstOrDefault(File.Exists);
 			if (type.IsAssignableFrom(typeof(TextAsset)) && file != null)
 				return new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) };
+			string prefab = Path.Combine(folder, path + ".prefab");
+			if ((type == typeof(Object) || type == typeof(GameObject)) && File.Exists(prefab))
+				return Prefab(System.Text.Json.JsonDocument.Parse(File.ReadAllText(prefab)).RootElement, null);
 			return type == typeof(TextAsset) ? null : Placeholder(Path.GetFileName(path), type);
+		}
+
+		// A prefab file is the view's hierarchy as JSON: {"name", "components": [type names], "children": [...]};
+		// like any asset it stays out of the scene until instantiated.
+		static GameObject Prefab(System.Text.Json.JsonElement e, Transform parent)
+		{
+			var go = new GameObject(e.GetProperty("name").GetString());
+			Host.objects.Remove(go);
+			go.transform.SetParent(parent, false);
+			if (e.TryGetProperty("components", out var comps))
+				foreach (var c in comps.EnumerateArray())
+				{
+					Type t = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(c.GetString())).First(x => x != null);
+					if (go.Attach(t) is MonoBehaviour mb)
+						Host.behaviours.Remove(mb);
+				}
+			if (e.TryGetProperty("children", out var children))
+				foreach (var c in children.EnumerateArray())
+					Prefab(c, go.transform);
+			return go;
 		}
 
 		internal static Object Placeholder(string name, Type type)
