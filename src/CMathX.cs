@@ -369,9 +369,8 @@ public class CMathX
 
         for (int i = 1; i <= _grid; i++)
         {
-            // The offset uses _grid rather than i, so every pass of the loop tests the same cell.
-            float toX = 1f * _grid;
-            float toZ = 1f * _grid;
+            float toX = 1f * i;
+            float toZ = 1f * i;
             Vector3 tmpDirToForce = dirToForce;
             tmpDirToForce.x *= toX;
             tmpDirToForce.z *= toZ;

@@ -601,7 +601,7 @@ public class GameProfiler : MonoBehaviour
 
     public void SetRenderScale(float scale)
     {
-        CUniversalRP.Modify("m_RenderScale", scale);
+        CUniversalRP.Modify("m_RenderScale", (double)scale);
     }
 
     public void OpenAnisotropic(bool open)

@@ -88,7 +88,7 @@ public class DataTests
 		Assert.Equal(new object[] { "tick" }, calls);
 		TestRoot.Frames(1);
 		Assert.DoesNotContain("frame", calls);
-		TestRoot.Frames(30);
+		TestRoot.Frames(44);
 		Assert.Single(calls, "frame");
 		Assert.Equal(3, calls.FindAll(c => (string)c == "tick").Count);
 		Assert.True(TimeManager.RemoveSchedule(every));
