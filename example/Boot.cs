@@ -23,13 +23,16 @@ public static class Boot
 
 	public static void CreateMain()
 	{
-		GameObject mainCamera = new GameObject("Main Camera", typeof(Camera));
+		GameObject mainCamera = new GameObject("Main Camera", typeof(Camera), typeof(Animator));
 		mainCamera.tag = "MainCamera";
+		mainCamera.GetComponent<Animator>().Play("empty"); // its controller's default state, CamCtrl.animDefault
 		new GameObject("Head Camera", typeof(Camera));
 		new GameObject("Camera_hj", typeof(Camera));
 		new GameObject("Directional light", typeof(Light));
 		GameObject uiRoot = new GameObject("UI Root", typeof(UIRoot));
-		new GameObject("Camera", typeof(Camera), typeof(UICamera)).transform.SetParent(uiRoot.transform, false);
+		GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));
+		uiCamera.GetComponent<Camera>().orthographic = true; // NGUI's UI camera
+		uiCamera.transform.SetParent(uiRoot.transform, false);
 		new GameObject("Camera_Front", typeof(Camera)).transform.SetParent(uiRoot.transform, false);
 		new GameObject("Camera_Blood_Huanjing", typeof(Camera)).transform.SetParent(uiRoot.transform, false);
 		foreach (string name in new[] { "Container_Game", "Container_Main", "Container_Alert", "Container_Float", "Container_Mask" })
@@ -38,6 +41,7 @@ public static class Boot
 		}
 		mainCamera.AddComponent<CCamera>();
 		mainCamera.AddComponent<CMainwork>();
+		mainCamera.AddComponent<COnClick>();
 	}
 
 	// Example -- [frames] [root folder]

@@ -83,9 +83,8 @@ public class CBattleManager : MonoBehaviour
 
     void Update()
     {
-        // UpdateBlood runs only when UpdateDamage returns false, so blood delays do not count down
-        // during frames that have pending damage packs.
-        if (!UpdateDamage() && !UpdateBlood())
+        // Both queues run every frame; the component switches off once neither has work.
+        if (!UpdateDamage() & !UpdateBlood())
         {
             this.enabled = false;
         }

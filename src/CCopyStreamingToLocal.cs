@@ -52,7 +52,7 @@ internal class CCopyStreamingToLocal : MonoBehaviour
         CLoadSlider.Instance().CreateLoadSliderUI();
         CLoadSlider.Instance().SetTextTips("请稍候，首次进入游戏需要解压少量资源，该过程不消耗流量");
         this.enabled = true;
-        string unpackPath = GlobalPath.AssetRoot + "assets/";
+        string unpackPath = GlobalPath.AssetRoot + "/assets/";
         if (Directory.Exists(unpackPath))
         {
             Util.DeleteDirectory(unpackPath, false);

@@ -39,8 +39,8 @@ using UnityEngine.UI;
         void Start()
         {
             var angles = transform.eulerAngles;
-            targetX = x = angles.x;
-            targetY = y = ClampAngle(angles.y, yMinLimit, yMaxLimit);
+            targetX = x = angles.y;
+            targetY = y = ClampAngle(angles.x, yMinLimit, yMaxLimit);
             targetDistance = distance;
         }
 

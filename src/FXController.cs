@@ -214,10 +214,10 @@ public class FXController : MonoBehaviour {
     bool isDisable;
     void OnEnable() {
         if (PlayOnActive) {
-            isDisable = false;
             if (isDisable && isSkill) {
                 CEfxManager.getInstance().curShowCount++;
             }
+            isDisable = false;
             // setEfxOrder only snapshots the transform the first time, so every later activation
             // replays from that first pose.
             setEfxOrder();

@@ -161,8 +161,7 @@ public class SceneGridDrawer : MonoBehaviour
     }
 
     /// <summary>
-    /// Example: with mapHeight 50, cell (2, 3) maps to index 103. Out-of-range y is not checked
-    /// here and can land on another column.
+    /// Example: with mapHeight 50, cell (2, 3) maps to index 103.
     /// </summary>
     public int GetGridIndex(int x, int y)
     {
@@ -177,7 +176,7 @@ public class SceneGridDrawer : MonoBehaviour
         }
 
         var index = GetGridIndex(x, y);
-        if (index >= 0 && index < mapGridNodes.Count)
+        if (y >= 0 && y < mapHeight && index >= 0 && index < mapGridNodes.Count)
         {
             return mapGridNodes[index];
         }

@@ -254,10 +254,9 @@ public class UnitAnimation
 			// 调用时间
 			for(int i=0; i<m_lstClipEvent.Count; i++)
 			{
-				// The trigger is compared with elapsed seconds, not the play ratio, and each event
-				// is called every frame once its time is passed. Whether it fires only once is
-				// left to the event.
-				if(( m_fTimePlay ) >= m_lstClipEvent[i].m_fRateTrigger)
+				// The trigger is a play ratio, and each event is called every frame once it is
+				// passed. Whether it fires only once is left to the event.
+				if(this.m_fPlayRate >= m_lstClipEvent[i].m_fRateTrigger)
 				{
                     m_lstClipEvent[i].CallEvent(this.m_uid);
 				}

@@ -47,6 +47,14 @@ namespace UnityEngine
 
 		public static bool RunFrame(float deltaTime)
 		{
+			var outer = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext(frameContext);
+			try { return Frame(deltaTime); }
+			finally { SynchronizationContext.SetSynchronizationContext(outer); }
+		}
+
+		static bool Frame(float deltaTime)
+		{
 			if (quitDone) return false;
 			mainThread = Thread.CurrentThread;
 			Time.Step(deltaTime);
@@ -93,6 +101,13 @@ namespace UnityEngine
 		}
 
 		internal static void Post(Action action) { posted.Enqueue(action); }
+
+		// Like Unity's: an await in a frame goes on on the main thread, at the next frame.
+		static readonly SynchronizationContext frameContext = new MainThreadContext();
+		sealed class MainThreadContext : SynchronizationContext
+		{
+			public override void Post(SendOrPostCallback d, object state) { Host.Post(() => d(state)); }
+		}
 
 		static void Pass(string msg)
 		{

@@ -35,7 +35,8 @@ namespace UnityEngine
 		}
 
 		// A prefab file is the view's hierarchy as JSON: {"name", "components": [type names], "children": [...]};
-		// like any asset it stays out of the scene until instantiated.
+		// a component may also be {"type": name, field: value...}, an asset field given by the asset's name.
+		// Like any asset it stays out of the scene until instantiated.
 		static GameObject Prefab(System.Text.Json.JsonElement e, Transform parent)
 		{
 			var go = new GameObject(e.GetProperty("name").GetString());
@@ -44,9 +45,20 @@ namespace UnityEngine
 			if (e.TryGetProperty("components", out var comps))
 				foreach (var c in comps.EnumerateArray())
 				{
-					Type t = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(c.GetString())).First(x => x != null);
-					if (go.Attach(t) is MonoBehaviour mb)
+					bool fields = c.ValueKind == System.Text.Json.JsonValueKind.Object;
+					string tn = fields ? c.GetProperty("type").GetString() : c.GetString();
+					Type t = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(tn)).First(x => x != null);
+					Component comp = go.Attach(t);
+					if (comp is MonoBehaviour mb)
 						Host.behaviours.Remove(mb);
+					if (fields)
+						foreach (var p in c.EnumerateObject().Where(p => p.Name != "type"))
+						{
+							var f = t.GetField(p.Name);
+							Type ft = f.FieldType;
+							f.SetValue(comp, typeof(Object).IsAssignableFrom(ft) ? Load(p.Value.GetString(), ft)
+								: ft.IsEnum ? Enum.Parse(ft, p.Value.GetString()) : System.Text.Json.JsonSerializer.Deserialize(p.Value.GetRawText(), ft));
+						}
 				}
 			if (e.TryGetProperty("children", out var children))
 				foreach (var c in children.EnumerateArray())

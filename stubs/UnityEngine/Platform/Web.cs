@@ -103,8 +103,8 @@ namespace UnityEngine.Networking
 				var u = url ?? "";
 				if (!Uri.TryCreate(u.Contains("://") || Path.IsPathRooted(u) ? u : "http://" + u, UriKind.Absolute, out var uri))
 					throw new UriFormatException();
-				if (uri.IsFile)
-					await ReadFile(uri.LocalPath);
+				if (uri.IsFile) // file:////path (file:/// + an absolute path) is a local path too, as in Unity
+					await ReadFile(uri.IsUnc ? "/" + Uri.UnescapeDataString(u.Substring(u.IndexOf(':') + 1).TrimStart('/')) : uri.LocalPath);
 				else
 					await Fetch(uri);
 			}

@@ -40,6 +40,8 @@ namespace UnityEngine
 		public AnimationState this[string name] => states.Find(s => s.name == name);
 		public IEnumerator GetEnumerator() => states.GetEnumerator();
 		public AnimationClip GetClip(string name) => this[name]?.clip;
+		public bool isPlaying => current != null;
+		public void AddClip(AnimationClip clip, string newName) { states.Add(new AnimationState { clip = clip, name = newName }); }
 		public bool Play() => current != null || states.Count > 0 && Play(states[0].name);
 		public bool Play(string animation)
 		{
