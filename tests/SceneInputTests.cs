@@ -541,4 +541,39 @@ public class SceneInputTests
 		Assert.Null(ways[6]);
 		Assert.Equal(true, ways["ret"]);
 	}
+
+	// Job 42: the held mouse is reported to Lua each frame, its release once; only a short, still
+	// press is a click, which asks Lua to move the player.
+	[Fact]
+	public void MousePressDragsAndAShortStillClickMovesThePlayer()
+	{
+		TestRoot.StartGame();
+		CAvatarManager m = CAvatarManager.getInstance();
+		m.CreateMyself(new CAvatarData { uid = 1, assetPath = "ava_me" });
+		TestRoot.Frames(2);
+		m.SetMyself(m.GetCAvatar(1));
+		CamCtrl.getInstance().enabled = false;
+		COnClick.getInstance().SetActive(true);
+		GameObject joy = new GameObject("joy"), point = new GameObject("point");
+		point.transform.SetParent(joy.transform, false);
+		CJoySystem stick = joy.AddComponent<CJoySystem>();
+		stick.m_gJoy = joy;
+		stick.m_gJoyPoint = point;
+		stick.m_gJoyTween = point.AddComponent<TweenPosition>();
+		CLuaManager.getInstance().m_LuaState.doString("ava_move = {drags = 0, maps = 0} function ava_move.ClickDelta(d) ava_move.drags = ava_move.drags + 1 end function ava_move.ClickMap(d) ava_move.maps = ava_move.maps + 1 end");
+		Host.mousePosition = new Vector3(300, 200, 0);
+		Host.mouseButtons[0] = true;
+		TestRoot.Frames(2);
+		Host.mouseButtons[0] = false;
+		TestRoot.Frames(2);
+		Assert.Equal(3L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.drags"));
+		Assert.Equal(1L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.maps"));
+
+		Host.mouseButtons[0] = true;
+		TestRoot.Frames(9);
+		Host.mouseButtons[0] = false;
+		TestRoot.Frames(2);
+		Assert.False(InputMotion.IsClick0);
+		Assert.Equal(1L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.maps"));
+	}
 }

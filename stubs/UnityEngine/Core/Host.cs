@@ -12,6 +12,10 @@ namespace UnityEngine
 	{
 		public static string resourcesFolder = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources");
 		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
+		// The player's mouse, which Input reports: where it is and which buttons are held.
+		public static Vector3 mousePosition;
+		public static readonly bool[] mouseButtons = new bool[3];
+		internal static readonly bool[] lastMouseButtons = new bool[3];
 
 		internal sealed class Invocation { public MonoBehaviour owner; public string method; public float due; }
 		internal static readonly List<GameObject> objects = new List<GameObject>();
@@ -39,6 +43,8 @@ namespace UnityEngine
 			quitRequested = quitDone = lowRaised = false;
 			fixedAcc = 0;
 			Time.Reset();
+			mousePosition = Vector3.zero;
+			Array.Clear(mouseButtons); Array.Clear(lastMouseButtons);
 			Debug.ResetLogger();
 			Application.SetRoot(rootFolder);
 			SceneManagement.SceneManager.Reset();
@@ -82,6 +88,7 @@ namespace UnityEngine
 			destroyQueue.RemoveAll(kv => kv.Value <= Time.time);
 			foreach (var kv in due) DestroyNow(kv.Key);
 			if (Time.frameCount % 30 == 0) CheckMemory();
+			mouseButtons.CopyTo(lastMouseButtons, 0);
 			if (!quitRequested) return true;
 			quitDone = true;
 			foreach (var mb in behaviours.ToArray()) if (!mb.destroyed && mb.awoken) Send(mb, "OnApplicationQuit");

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Input, KeyCode, Touch and TouchPhase: a headless machine with no keyboard, mouse or touch screen, so nothing is ever pressed.
+// Stand-in for UnityEngine.Input, KeyCode, Touch and TouchPhase: a headless machine with no keyboard or touch screen; the mouse is the one the host reports (Host.mousePosition, Host.mouseButtons).
 namespace UnityEngine
 {
 	public enum KeyCode
@@ -18,7 +18,7 @@ namespace UnityEngine
 
 	public sealed class Input
 	{
-		public static Vector3 mousePosition => Vector3.zero;
+		public static Vector3 mousePosition => Host.mousePosition;
 		public static Touch[] touches => new Touch[0];
 		public static int touchCount => 0;
 
@@ -26,8 +26,8 @@ namespace UnityEngine
 		public static float GetAxis(string axisName) => 0f;
 		public static bool GetKey(KeyCode key) => false;
 		public static bool GetKeyDown(KeyCode key) => false;
-		public static bool GetMouseButton(int button) => false;
-		public static bool GetMouseButtonDown(int button) => false;
-		public static bool GetMouseButtonUp(int button) => false;
+		public static bool GetMouseButton(int button) => Host.mouseButtons[button];
+		public static bool GetMouseButtonDown(int button) => Host.mouseButtons[button] && !Host.lastMouseButtons[button];
+		public static bool GetMouseButtonUp(int button) => !Host.mouseButtons[button] && Host.lastMouseButtons[button];
 	}
 }
