@@ -1,12 +1,5 @@
-// Stand-in for the Unity Logs Viewer's Reporter: a component that raises onGUIStateChange when its log window is shown or hidden (no window is drawn here).
+// Stand-in for the Unity Logs Viewer's Reporter: the component whose onGUIStateChange tells when its log window is shown or hidden (no window is drawn here, so it never is).
 public class Reporter : UnityEngine.MonoBehaviour
 {
-	bool shown;
 	public event System.Action<bool> onGUIStateChange;
-
-	public bool show
-	{
-		get { return shown; }
-		set { if (shown == value) return; shown = value; onGUIStateChange?.Invoke(value); }
-	}
 }

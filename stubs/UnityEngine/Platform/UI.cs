@@ -36,7 +36,6 @@ namespace UnityEngine.UI
 namespace UnityEngine.TextCore
 {
 	public struct FaceInfo { }
-	public class Glyph { }
 }
 
 namespace UnityEngine.TextCore.LowLevel
