@@ -58,6 +58,18 @@ public class CAnimationMotion : IBehaviour
         Forget();
     }
 
+    /// <summary>
+    /// The clip of that name in the Animator's controller; null without one.
+    /// </summary>
+    public AnimationClip getClip(string name)
+    {
+        if (m_animator == null || m_animator.runtimeAnimatorController == null)
+        {
+            return null;
+        }
+        return System.Array.Find(m_animator.runtimeAnimatorController.animationClips, c => c.name == name);
+    }
+
     public void onAwake()
     {
         Remember();

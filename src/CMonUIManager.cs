@@ -9,7 +9,7 @@ using UnityEngine;
 /// function named by the event id with a TEventData. Actions given an event id send it once done.
 /// </summary>
 [CustomLuaClass]
-public class CMonUIManager
+public class CMonUIManager : ICViewBase
 {
     [DoNotToLua]
     public static CMonUIManager g_instance;

@@ -29,7 +29,7 @@ namespace TimelineEfx
             b.modes = modes;
             b.loop = loop;
 			
-			// The script receives the playable's duration as read at creation time.
+			// Timeline sets the clip's length only after this, so the behaviour reads it again on play.
 			b.duration = (float)min.GetDuration();
 
             return min;

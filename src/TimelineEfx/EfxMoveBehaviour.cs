@@ -37,6 +37,7 @@ namespace TimelineEfx
                 return;
             }
 
+            duration = (float)playable.GetDuration();
             CLuaManager.getInstance().callFunction("cs_behavior_avatar." + m_cs_behavior_avatar_actionStr, uid, worldPos, points, modes, loop, duration);
         }
 

@@ -13,7 +13,7 @@ namespace TimelineEfx
         public float particleDead = 0f;
         public void PreviewParticle()
         {
-
+            particles = GetComponentsInChildren<ParticleSystem>();
         }
 
         public void EditorUpdate()

@@ -22,7 +22,7 @@ namespace TimelineEfx
     /// </summary>
     public class UIFadeoutBehaviour : UIBehaviour
     {
-        const string m_cs_behavior_avatar_createStr = "__Fadein";
+        const string m_cs_behavior_avatar_createStr = "__Fadeout";
 
         public override void OnGraphStart(Playable playable)
         {

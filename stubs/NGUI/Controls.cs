@@ -1,4 +1,4 @@
-// Stand-in for NGUI's controls (UIButton, UIProgressBar/UISlider, UIToggle, UIInput, UIScrollView, UIGrid, UISpriteAnimation): their values and settings; UIGrid lays its children out.
+// Stand-in for NGUI's controls (UIButton, UIProgressBar/UISlider, UIToggle, UIPopupList, UIInput, UIScrollView, UIGrid, UISpriteAnimation): their values and settings; UIGrid lays its children out.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -29,7 +29,12 @@ public class UIProgressBar : UIWidgetContainer
 	}
 }
 
-public class UISlider : UIProgressBar { }
+public class UISlider : UIProgressBar
+{
+	public bool isColliderEnabled { get { var c = GetComponent<Collider>(); return c != null && c.enabled; } }
+	// A pan (keys or pad) steps the value by an eighth.
+	public void OnPan(Vector2 delta) { if (enabled && isColliderEnabled && delta.x != 0f) value += delta.x > 0f ? 0.125f : -0.125f; }
+}
 
 public class UIToggle : UIWidgetContainer
 {
@@ -51,6 +56,28 @@ public class UIToggle : UIWidgetContainer
 	}
 }
 
+public class UIPopupList : UIWidgetContainer
+{
+	public static UIPopupList current;
+	public List<string> items = new List<string>();
+	public List<EventDelegate> onChange = new List<EventDelegate>();
+	string mSelectedItem;
+	public string value
+	{
+		get { return mSelectedItem; }
+		set
+		{
+			if (mSelectedItem == value) return;
+			mSelectedItem = value;
+			var was = current;
+			current = this;
+			EventDelegate.Execute(onChange);
+			current = was;
+		}
+	}
+	public void Clear() { items.Clear(); }
+}
+
 public class UIInput : MonoBehaviour
 {
 	public string value = "";
@@ -62,6 +89,8 @@ public class UIScrollView : MonoBehaviour
 	public enum Movement { Horizontal, Vertical, Unrestricted, Custom }
 	public Movement movement = Movement.Horizontal;
 	public float scrollX, scrollY; // fork: scroll amounts
+	public UIProgressBar horizontalScrollBar;
+	public void ResetPosition() { if (horizontalScrollBar != null) horizontalScrollBar.value = 0f; }
 }
 
 public class UISpriteAnimation : MonoBehaviour

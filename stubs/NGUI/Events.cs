@@ -7,6 +7,10 @@ public class UICamera : MonoBehaviour
 	public enum ControlScheme { Mouse, Touch, Controller }
 	public static ControlScheme currentScheme = ControlScheme.Mouse;
 	public static Vector3 lastWorldPosition;
+	public static GameObject hoveredObject; // the object under the pointer, as the host sets it
+	public enum ClickNotification { None, Always, BasedOnDelta }
+	public class MouseOrTouch { public ClickNotification clickNotification = ClickNotification.Always; }
+	public static MouseOrTouch currentTouch = new MouseOrTouch();
 	static bool notify = true;
 	public bool useMouse = true, useTouch = true, useKeyboard = true, useController = true;
 	public bool autoHideCursor = true;
@@ -30,7 +34,9 @@ public class UIEventListener : MonoBehaviour
 	public VoidDelegate onClick;
 	public BoolDelegate onPress;
 
+	public VoidDelegate onDoubleClick;
 	void OnClick() { onClick?.Invoke(gameObject); }
+	void OnDoubleClick() { onDoubleClick?.Invoke(gameObject); }
 	void OnPress(bool isPressed) { onPress?.Invoke(gameObject, isPressed); }
 
 	public static UIEventListener Get(GameObject go)

@@ -26,6 +26,18 @@ public abstract class UITweener : MonoBehaviour
 	}
 
 	public void PlayForward() { enabled = true; }
+	public virtual void SetStartToCurrentValue() { }
+	public virtual void SetEndToCurrentValue() { }
+
+	public static T Begin<T>(GameObject go, float duration) where T : UITweener
+	{
+		T comp = go.GetComponent<T>();
+		if (comp == null) comp = go.AddComponent<T>();
+		comp.duration = duration;
+		comp.mFactor = 0f;
+		comp.enabled = true;
+		return comp;
+	}
 	public void ResetToBeginning() { mFactor = 0f; Sample(0f, false); }
 
 	protected abstract void OnUpdate(float factor, bool isFinished);

@@ -14,6 +14,15 @@ public class UIWidget : UIRect
 	public int depth;
 	int mWidth = 100, mHeight = 100;
 	bool mAutoResize;
+	public delegate void OnRenderCallback(Material mat);
+	public OnRenderCallback onRender;
+	public UIDrawCall drawCall; // set when a panel would draw the widget; none is drawn here
+	protected bool mChanged = true, fillGeometry = true;
+	public UIGeometry geometry = new UIGeometry();
+	public virtual Texture mainTexture { get { return null; } set { } }
+	public virtual Material material { get { return null; } set { } }
+	public bool isVisible { get { return color.a > 0.001f && gameObject.activeInHierarchy; } }
+	protected virtual void Awake() { }
 
 	public override float alpha { get { return color.a; } set { color.a = Mathf.Clamp01(value); } }
 	public int width { get { return mWidth; } set { mWidth = Mathf.Max(2, value); ResizeCollider(); } }
@@ -36,6 +45,13 @@ public class UILabel : UIWidget
 	public Object ambigiousFont;
 	public bool useEmojis;
 	public Color colorLast = Color.white; // fork: the colour kept while the label is greyed
+
+	// No glyphs are laid out here, so any point is over the text's first [url=...] link.
+	public string GetUrlAtPosition(Vector3 worldPos)
+	{
+		int i = text.IndexOf("[url="), j = i < 0 ? -1 : text.IndexOf(']', i);
+		return j < 0 ? null : text.Substring(i + 5, j - i - 5);
+	}
 }
 
 public class UISprite : UIBasicSprite
@@ -58,6 +74,10 @@ public class UIPanel : UIRect
 	public enum RenderQueue { Automatic, StartAt, Explicit }
 	public int depth, startingRenderQueue = 3000;
 	public RenderQueue renderQueue = RenderQueue.Automatic;
+	public Vector2 clipOffset;
+	public Vector4 baseClipRegion, clipSoftness; // centre x, y and size
+	public Vector4 finalClipRegion { get { return new Vector4(baseClipRegion.x + clipOffset.x, baseClipRegion.y + clipOffset.y, baseClipRegion.z, baseClipRegion.w); } }
+	public Vector4 drawCallClipRange { get { var r = finalClipRegion; return new Vector4(r.x, r.y, r.z * 0.5f, r.w * 0.5f); } }
 	float mAlpha = 1f;
 	public override float alpha { get { return mAlpha; } set { mAlpha = Mathf.Clamp01(value); } }
 }

@@ -1,10 +1,13 @@
 // Stand-in for the publisher's servers (hotfix, CDN, server lists, step points, logs, bad words): serves a folder over HTTP on 127.0.0.1.
 // GET or HEAD of /a/b?query answers <folder>/a/b (the query is ignored), a missing file 404; every request is recorded.
 // The code's host names reach it through the hosts file (see README, "Hosts"); its URLs carry no port, so it listens on port 80.
+// Given a certificate it speaks https (port 443); a request's form body (Content-Length) is recorded after its URL.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
@@ -13,10 +16,12 @@ public sealed class PublisherServer : IDisposable
 {
 	public readonly string folder;
 	readonly TcpListener listener;
+	readonly X509Certificate2 certificate;
 	readonly List<string> requests = new List<string>();
 
-	public PublisherServer(string folder, int port = 80)
+	public PublisherServer(string folder, int port = 80, X509Certificate2 certificate = null)
 	{
+		this.certificate = certificate;
 		this.folder = Path.GetFullPath(folder);
 		listener = new TcpListener(IPAddress.Loopback, port);
 		// Another test run on this machine may hold the port for a while: wait for it, a minute at most.
@@ -28,7 +33,7 @@ public sealed class PublisherServer : IDisposable
 		Task.Run(Accept);
 	}
 
-	// The requests so far, as "GET host/path?query".
+	// The requests so far, as "GET host/path?query" (a POST: "POST host/path form").
 	public List<string> Requests
 	{
 		get { lock (requests) return new List<string>(requests); }
@@ -67,18 +72,29 @@ public sealed class PublisherServer : IDisposable
 	void Serve(TcpClient client)
 	{
 		using (client)
-		using (NetworkStream stream = client.GetStream())
+		using (NetworkStream net = client.GetStream())
 		{
 			try
 			{
+				Stream stream = net;
+				if (certificate != null)
+				{
+					var ssl = new SslStream(net);
+					ssl.AuthenticateAsServer(certificate);
+					stream = ssl;
+				}
 				var reader = new StreamReader(stream, Encoding.ASCII);
 				string[] line = (reader.ReadLine() ?? "").Split(' ');
 				string host = "", header;
+				int length = 0;
 				while (!string.IsNullOrEmpty(header = reader.ReadLine()))
 					if (header.StartsWith("Host:", StringComparison.OrdinalIgnoreCase)) host = header.Substring(5).Trim();
+					else if (header.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase)) length = int.Parse(header.Substring(15).Trim());
+				var form = new char[length];
+				reader.ReadBlock(form, 0, length);
 				if (line.Length < 3) return;
 				string target = line[1];
-				lock (requests) requests.Add(line[0] + " " + host + target);
+				lock (requests) requests.Add(line[0] + " " + host + target + (length > 0 ? " " + new string(form) : ""));
 				int q = target.IndexOf('?');
 				string path = Uri.UnescapeDataString(q < 0 ? target : target.Substring(0, q)).TrimStart('/');
 				string file = Path.GetFullPath(Path.Combine(folder, path));
@@ -88,7 +104,7 @@ public sealed class PublisherServer : IDisposable
 				stream.Write(Encoding.ASCII.GetBytes(head));
 				if (line[0] != "HEAD") stream.Write(body);
 			}
-			catch (IOException) { }
+			catch (Exception e) when (e is IOException || e is System.Security.Authentication.AuthenticationException) { }
 		}
 	}
 }

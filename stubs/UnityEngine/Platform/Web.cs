@@ -44,6 +44,7 @@ namespace UnityEngine.Networking
 		}) { Timeout = Timeout.InfiniteTimeSpan };
 
 		readonly string method;
+		HttpContent body;
 		readonly CancellationTokenSource cancel = new CancellationTokenSource();
 		UnityWebRequestAsyncOperation operation;
 		HttpResponseMessage response;
@@ -69,6 +70,8 @@ namespace UnityEngine.Networking
 
 		public static UnityWebRequest Get(string uri) => new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandler() };
 		public static UnityWebRequest Head(string uri) => new UnityWebRequest(uri, "HEAD");
+		// A form post (application/x-www-form-urlencoded), as UnityWebRequest.Post(uri, formFields).
+		public static UnityWebRequest Post(string uri, System.Collections.Generic.Dictionary<string, string> formFields) => new UnityWebRequest(uri, "POST") { downloadHandler = new DownloadHandler(), body = new FormUrlEncodedContent(formFields) };
 
 		public UnityWebRequestAsyncOperation SendWebRequest()
 		{
@@ -144,6 +147,7 @@ namespace UnityEngine.Networking
 		{
 			var msg = new HttpRequestMessage(new HttpMethod(method), uri);
 			msg.Options.Set(owner, this);
+			msg.Content = body;
 			response = await client.SendAsync(msg, HttpCompletionOption.ResponseHeadersRead, cancel.Token);
 			responseCode = (long)response.StatusCode;
 			length = response.Content.Headers.ContentLength ?? 0;

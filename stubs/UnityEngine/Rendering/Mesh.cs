@@ -20,6 +20,8 @@ namespace UnityEngine
 		// Like Unity, the arrays given out are copies.
 		public Vector3[] vertices { get => (Vector3[])verts.Clone(); set => verts = (Vector3[])value.Clone(); }
 		public Vector2[] uv { get => (Vector2[])uvs.Clone(); set => uvs = (Vector2[])value.Clone(); }
+		Color[] cols = new Color[0];
+		public Color[] colors { get => (Color[])cols.Clone(); set => cols = (Color[])value.Clone(); }
 		public int[] triangles
 		{
 			get

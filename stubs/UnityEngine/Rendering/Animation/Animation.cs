@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's animation components (Animation, AnimationState, AnimationClip, Motion, TrackedReference, Animator, AnimatorStateInfo, culling enums): play state held, no poses are computed.
+// Stand-in for UnityEngine's animation components (Animation, AnimationState, AnimationClip, Motion, TrackedReference, Animator, RuntimeAnimatorController, AnimatorStateInfo, culling enums): play state held, no poses are computed.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -66,9 +66,15 @@ namespace UnityEngine
 	}
 
 	// Without controllers there is no state machine: the state last asked for is the current one.
+	public class RuntimeAnimatorController : Object
+	{
+		public AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
+	}
+
 	public class Animator : Behaviour
 	{
 		AnimatorStateInfo state;
+		public RuntimeAnimatorController runtimeAnimatorController;
 		public float speed = 1f;
 		public AnimatorCullingMode cullingMode;
 

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Playables: a small in-memory playable graph (nodes with behaviours, time, duration, inputs and weights, outputs) and PlayableDirector with bindings; nothing evaluates a timeline.
+// Stand-in for UnityEngine.Playables: a small in-memory playable graph (nodes with behaviours, time, duration, inputs and weights, outputs) and PlayableDirector, which plays its asset's graph over the frames.
 using System.Collections.Generic;
 
 namespace UnityEngine.Playables
@@ -37,10 +37,12 @@ namespace UnityEngine.Playables
 		internal readonly List<PlayableNode> inputs = new List<PlayableNode>();
 		internal readonly List<float> weights = new List<float>();
 		internal double time, duration = double.MaxValue;
-		internal bool destroyed, playing;
+		internal bool destroyed, playing = true;
+		internal Object track;
 		internal PlayableNode(PlayableGraph graph, IPlayableBehaviour behaviour, int inputCount)
 		{
 			this.graph = graph;
+			graph.d?.nodes.Add(this);
 			this.behaviour = behaviour;
 			for (int i = 0; i < inputCount; i++) { inputs.Add(null); weights.Add(0f); }
 		}
@@ -49,6 +51,29 @@ namespace UnityEngine.Playables
 			var p = new Playable(this);
 			behaviour?.OnPlayableCreate(p);
 			return p;
+		}
+		// Like Unity: OnBehaviourPlay/Pause when the play state changes while the graph plays.
+		internal void SetPlaying(bool on)
+		{
+			if (playing == on) return;
+			playing = on;
+			if (graph.d == null || !graph.d.running || !(behaviour is PlayableBehaviour b)) return;
+			if (on) b.OnBehaviourPlay(new Playable(this), default);
+			else b.OnBehaviourPause(new Playable(this), default);
+		}
+		internal void Prepare()
+		{
+			if (destroyed || !playing) return;
+			(behaviour as PlayableBehaviour)?.PrepareFrame(new Playable(this), default);
+			foreach (var i in inputs) i?.Prepare();
+		}
+		// Inputs are processed before the playable that mixes them.
+		internal void Process(object playerData, System.Func<Object, Object> binding)
+		{
+			if (destroyed || !playing) return;
+			if (track != null) playerData = binding(track);
+			foreach (var i in inputs) i?.Process(playerData, binding);
+			(behaviour as PlayableBehaviour)?.ProcessFrame(new Playable(this), default, playerData);
 		}
 	}
 
@@ -100,11 +125,16 @@ namespace UnityEngine.Playables
 		internal sealed class Data
 		{
 			internal IExposedPropertyTable resolver;
+			internal readonly List<PlayableNode> nodes = new List<PlayableNode>();
+			internal bool running, destroyed;
+			internal PlayableNode root;
 		}
-		readonly Data d;
+		internal readonly Data d;
 		internal PlayableGraph(Data d) { this.d = d; }
-		public bool IsValid() => d != null;
+		public bool IsValid() => d != null && !d.destroyed;
 		public IExposedPropertyTable GetResolver() => d?.resolver;
+		// The one root here: the director's asset's playable.
+		public Playable GetRootPlayable(int index) => index == 0 && d != null ? new Playable(d.root) : Playable.Null;
 		public void DestroyPlayable<U>(U playable) where U : struct, IPlayable
 		{
 			PlayableNode n = playable.node;
@@ -136,7 +166,8 @@ namespace UnityEngine.Playables
 		public static double GetDuration<U>(this U playable) where U : struct, IPlayable => N(playable).duration;
 		public static void SetDuration<U>(this U playable, double value) where U : struct, IPlayable { N(playable).duration = value; }
 		public static bool IsDone<U>(this U playable) where U : struct, IPlayable => N(playable).time >= N(playable).duration;
-		public static void Play<U>(this U playable) where U : struct, IPlayable { N(playable).playing = true; }
+		public static void Play<U>(this U playable) where U : struct, IPlayable { N(playable).SetPlaying(true); }
+		public static void Pause<U>(this U playable) where U : struct, IPlayable { N(playable).SetPlaying(false); }
 		public static int GetInputCount<U>(this U playable) where U : struct, IPlayable => N(playable).inputs.Count;
 		public static Playable GetInput<U>(this U playable, int inputIndex) where U : struct, IPlayable
 		{
@@ -182,8 +213,9 @@ namespace UnityEngine.Playables
 
 	public struct ExposedReference<T> where T : Object
 	{
-		// Nothing is ever bound by name here, so there is nothing to resolve.
-		public T Resolve(IExposedPropertyTable resolver) => null;
+		// No scene is serialized here, so a reference resolves to its default value.
+		public Object defaultValue;
+		public T Resolve(IExposedPropertyTable resolver) => defaultValue as T;
 	}
 
 	public abstract class PlayableBehaviour : IPlayableBehaviour
@@ -203,18 +235,68 @@ namespace UnityEngine.Playables
 	{
 		public abstract Playable CreatePlayable(PlayableGraph graph, GameObject owner);
 		public virtual IEnumerable<PlayableBinding> outputs => new PlayableBinding[0];
+		public virtual double duration => double.PositiveInfinity;
 	}
 
-	// Holds its asset, settings and bindings; no timeline is evaluated, so time stays where it is set.
-	public class PlayableDirector : Behaviour, IExposedPropertyTable
+	// Plays its asset's graph in game time after the scripts' Update: on Play the graph is built and started; each frame
+	// the time advances by Time.deltaTime and the graph runs PrepareFrame then ProcessFrame; at the end Hold keeps the
+	// last time, Loop wraps and None stops. A MonoBehaviour here only so that the engine's loop ticks it.
+	public class PlayableDirector : MonoBehaviour, IExposedPropertyTable
 	{
 		readonly Dictionary<Object, Object> bindings = new Dictionary<Object, Object>();
+		PlayableGraph graph;
+		Playable root;
+		bool fresh;
 		public PlayableAsset playableAsset;
 		public bool playOnAwake = true;
 		public DirectorWrapMode extrapolationMode = DirectorWrapMode.Hold;
 		public double time;
-		public double duration => 0;
-		public void Play() { }
+		public double duration => playableAsset != null ? playableAsset.duration : 0;
+		public PlayableGraph playableGraph => graph;
+		public void Play()
+		{
+			if (!graph.IsValid())
+			{
+				if (playableAsset == null) return;
+				graph = new PlayableGraph(new PlayableGraph.Data { resolver = this });
+				root = playableAsset.CreatePlayable(graph, gameObject);
+				graph.d.root = ((IPlayable)root).node;
+				foreach (var n in graph.d.nodes.ToArray()) (n.behaviour as PlayableBehaviour)?.OnGraphStart(new Playable(n));
+			}
+			graph.d.running = true;
+			fresh = true;
+			foreach (var n in graph.d.nodes.ToArray()) if (n.playing) (n.behaviour as PlayableBehaviour)?.OnBehaviourPlay(new Playable(n), default);
+		}
+		public void Stop()
+		{
+			if (!graph.IsValid()) return;
+			var nodes = graph.d.nodes.ToArray();
+			foreach (var n in nodes) if (n.playing && !n.destroyed) n.SetPlaying(false);
+			graph.d.running = false;
+			foreach (var n in nodes) (n.behaviour as PlayableBehaviour)?.OnGraphStop(new Playable(n));
+			foreach (var n in nodes) graph.DestroyPlayable(new Playable(n));
+			graph.d.destroyed = true;
+			time = 0;
+		}
+		void Awake() { if (playOnAwake) Play(); }
+		void LateUpdate()
+		{
+			if (!graph.IsValid() || !graph.d.running) return;
+			if (!fresh) time += Time.deltaTime;
+			fresh = false;
+			double d = duration;
+			if (time >= d)
+			{
+				if (extrapolationMode == DirectorWrapMode.None) { Stop(); return; }
+				time = extrapolationMode == DirectorWrapMode.Loop && d > 0 ? time % d : d;
+			}
+			PlayableNode r = ((IPlayable)root).node;
+			if (r == null) return;
+			r.time = time;
+			r.Prepare();
+			r.Process(null, GetGenericBinding);
+		}
+		void OnDestroy() { Stop(); }
 		public void RebindPlayableGraphOutputs() { }
 		public Object GetGenericBinding(Object key) => key != null && bindings.TryGetValue(key, out Object v) ? v : null;
 		public void SetGenericBinding(Object key, Object value) { if (key != null) bindings[key] = value; }

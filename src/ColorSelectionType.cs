@@ -1,0 +1,8 @@
+/// <summary>
+/// Where the scene fog takes its colour: a gradient or a texture ramp.
+/// </summary>
+public enum ColorSelectionType
+{
+    Gradient,
+    TextureRamp
+}

@@ -1,0 +1,11 @@
+using UnityEngine.Playables;
+
+namespace TimelineEfx
+{
+    /// <summary>
+    /// Base of the avatar creation and animation behaviours.
+    /// </summary>
+    public class BasePlayableBehaviour : PlayableBehaviour
+    {
+    }
+}

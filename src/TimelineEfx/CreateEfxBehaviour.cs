@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.Playables;
+
+namespace TimelineEfx
+{
+    /// <summary>
+    /// The effect a CreateEfxAsset clip names: its name, place, turn, play count and owner.
+    /// </summary>
+    public class CreateEfxBehaviour : PlayableBehaviour
+    {
+        public string efx;
+        public Vector3 pos;
+        public int count;
+        public uint uid;
+        public bool drivenByPro;
+        public float euler;
+    }
+}
