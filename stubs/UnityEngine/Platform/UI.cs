@@ -36,6 +36,7 @@ namespace UnityEngine.UI
 namespace UnityEngine.TextCore
 {
 	public struct FaceInfo { }
+	public class Glyph { }
 }
 
 namespace UnityEngine.TextCore.LowLevel
