@@ -52,6 +52,14 @@ public class ProfilerTests
 		{
 			Assert.Contains(field, asset);
 		}
+
+		profiler.SetVolumBloom(false);
+		profiler.SetVolumHJRender(false);
+		Assert.False(profiler.GetVolumBloom());
+		Assert.True(profiler.GetVolumBlur());
+		Assert.False(profiler.FeaturesActiveGet(ForwardRendererType.HuanJing, typeof(HJRenderFeature).FullName));
+		profiler.SetVolumBloom(true);
+		Assert.True(profiler.FeaturesActiveGet(ForwardRendererType.HuanJing, typeof(VeryGoodBloom).FullName));
 	}
 
 	[Fact]

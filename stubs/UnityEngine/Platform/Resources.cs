@@ -31,6 +31,12 @@ namespace UnityEngine
 			string prefab = Path.Combine(folder, path + ".prefab");
 			if ((type == typeof(Object) || type == typeof(GameObject)) && File.Exists(prefab))
 				return Prefab(System.Text.Json.JsonDocument.Parse(File.ReadAllText(prefab)).RootElement, null);
+			string asset = Path.Combine(folder, path + ".asset");
+			if (File.Exists(asset))
+			{
+				var o = Build(System.Text.Json.JsonDocument.Parse(File.ReadAllText(asset)).RootElement, null);
+				return type.IsInstanceOfType(o) ? (Object)o : null;
+			}
 			return type == typeof(TextAsset) ? null : Placeholder(Path.GetFileName(path), type);
 		}
 
@@ -52,18 +58,43 @@ namespace UnityEngine
 					if (comp is MonoBehaviour mb)
 						Host.behaviours.Remove(mb);
 					if (fields)
-						foreach (var p in c.EnumerateObject().Where(p => p.Name != "type"))
-						{
-							var f = t.GetField(p.Name);
-							Type ft = f.FieldType;
-							f.SetValue(comp, typeof(Object).IsAssignableFrom(ft) ? Load(p.Value.GetString(), ft)
-								: ft.IsEnum ? Enum.Parse(ft, p.Value.GetString()) : System.Text.Json.JsonSerializer.Deserialize(p.Value.GetRawText(), ft));
-						}
+						Build(c, comp);
 				}
 			if (e.TryGetProperty("children", out var children))
 				foreach (var c in children.EnumerateArray())
 					Prefab(c, go.transform);
 			return go;
+		}
+
+		// An asset file (.asset) is {"type": name, field: value...} in the same form: a field's value may be
+		// an asset's name, or an object of that form built in place (a sub-asset), or a list of either.
+		static object Build(System.Text.Json.JsonElement e, object o)
+		{
+			Type t = o?.GetType() ?? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(e.GetProperty("type").GetString())).First(x => x != null);
+			o ??= Activator.CreateInstance(t, true);
+			foreach (var p in e.EnumerateObject().Where(p => p.Name != "type"))
+			{
+				System.Reflection.FieldInfo f = null;
+				for (Type x = t; f == null; x = x.BaseType)
+					f = x.GetField(p.Name, System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+				f.SetValue(o, Value(p.Value, f.FieldType));
+			}
+			return o;
+		}
+
+		static object Value(System.Text.Json.JsonElement v, Type ft)
+		{
+			if (v.ValueKind == System.Text.Json.JsonValueKind.Object && v.TryGetProperty("type", out _))
+				return Build(v, null);
+			if (v.ValueKind == System.Text.Json.JsonValueKind.Array && ft.IsGenericType && typeof(System.Collections.IList).IsAssignableFrom(ft))
+			{
+				var list = (System.Collections.IList)Activator.CreateInstance(ft);
+				foreach (var x in v.EnumerateArray())
+					list.Add(Value(x, ft.GetGenericArguments()[0]));
+				return list;
+			}
+			return typeof(Object).IsAssignableFrom(ft) ? Load(v.GetString(), ft)
+				: ft.IsEnum ? Enum.Parse(ft, v.GetString()) : System.Text.Json.JsonSerializer.Deserialize(v.GetRawText(), ft);
 		}
 
 		internal static Object Placeholder(string name, Type type)
