@@ -75,7 +75,7 @@ public class UIPanel : UIRect
 	public int depth, startingRenderQueue = 3000;
 	public RenderQueue renderQueue = RenderQueue.Automatic;
 	public Vector2 clipOffset;
-	public Vector4 baseClipRegion, clipSoftness; // centre x, y and size
+	public Vector4 baseClipRegion; // centre x, y and size
 	public Vector4 finalClipRegion { get { return new Vector4(baseClipRegion.x + clipOffset.x, baseClipRegion.y + clipOffset.y, baseClipRegion.z, baseClipRegion.w); } }
 	public Vector4 drawCallClipRange { get { var r = finalClipRegion; return new Vector4(r.x, r.y, r.z * 0.5f, r.w * 0.5f); } }
 	float mAlpha = 1f;

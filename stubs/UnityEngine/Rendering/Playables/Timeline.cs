@@ -40,7 +40,6 @@ namespace UnityEngine.Timeline
 			tracks.Add(t);
 			return t;
 		}
-		public IEnumerable<TrackAsset> GetOutputTracks() => tracks;
 		public override double duration
 		{
 			get { double d = 0; foreach (var t in tracks) foreach (var c in t.GetClips()) d = Math.Max(d, c.end); return d; }
