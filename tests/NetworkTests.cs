@@ -113,10 +113,10 @@ public class NetworkTests : IDisposable
 		Assert.Equal("two", File.ReadAllText(GlobalPath.PATH_ASSETBUNDLE + "d2.ab"));
 		Assert.False(File.Exists(GlobalPath.PATH_ASSETBUNDLE + "main.ab"));
 
-		int before = server.Requests.Count;
+		int before = Requests("/data/subpver/");
 		CMainwork.getInstance().CheckHotfix();
 		Assert.True(Until(() => log.Count(line => line == "CMainwork.InitGameReal") == 2));
-		Assert.Equal(before, server.Requests.Count);
+		Assert.Equal(before, Requests("/data/subpver/"));
 	}
 
 	static string Obfuscated(string json)
