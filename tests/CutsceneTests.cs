@@ -24,7 +24,6 @@ public class CutsceneTests
 	public void LuaFollowsATargetForItsTimeThenCallsBack()
 	{
 		CCutscenesCamera cam = Cam();
-		Lua_CCutscenesCamera.reg(CLuaManager.getInstance().m_LuaState.L);
 		Lua("ended = 0 function cut(c, t) c:StartFollow(function(o) ended = ended + 1 end, t, 10, 0, 1) end");
 		var target = new GameObject("hero").transform;
 		target.position = new Vector3(5, 0, 5);
@@ -108,7 +107,6 @@ public class CutsceneTests
 	public void LuaConvertsWorldToMinimapAndBack()
 	{
 		TestRoot.StartGame();
-		Lua_CMinimapMath.reg(CLuaManager.getInstance().m_LuaState.L);
 		var camGo = new GameObject("minimap");
 		camGo.AddComponent<Camera>().orthographicSize = 50;
 		camGo.transform.position = new Vector3(100, 30, 200);
@@ -148,7 +146,6 @@ public class CutsceneTests
 	public void LuaCarouselRefreshesCentresAndAnimatesItsItems()
 	{
 		UIScrollAnimationList list = List(false, 0);
-		Lua_UIScrollAnimationList.reg(CLuaManager.getInstance().m_LuaState.L);
 		Lua("got = {} function init(l) l:OnInit(function(g, d) got[#got + 1] = d end, function(g, d) centre = d end, function(g, d) clicked = d end) end");
 		CLuaManager.getInstance().callFunction("init", list);
 		GameObject[] d = Datas(3);

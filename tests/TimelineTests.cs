@@ -70,7 +70,6 @@ public class TimelineTests
 		Clip<EfxMoveAsset>(act, 0.4, 0.25).loop = true;
 		PlayableControl c = Play(t);
 		// Lua sets the end callback through the wrapper, as the game's scripts do.
-		Lua_TimelineEfx_PlayableControl.reg(CLuaManager.getInstance().m_LuaState.L);
 		Lua("finished = 0 function onCut(c) c:SetCallbackOnfinished(function() finished = finished + 1 end) end");
 		CLuaManager.getInstance().callFunction("onCut", c);
 		TestRoot.Frames(2);

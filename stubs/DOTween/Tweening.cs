@@ -141,4 +141,14 @@ namespace DG.Tweening
 
 		public static int DOKill(this Material target, bool complete = false) { return DOTween.Kill(target, complete); }
 	}
+
+	// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+	public static class TweenExtensions { }
+}
+
+namespace DG.Tweening.Core
+{
+	// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+	public static class DOTweenUtils { }
+	public class DOTweenSettings { }
 }

@@ -124,3 +124,19 @@ public class UIGrid : UIWidgetContainer
 		}
 	}
 }
+
+// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+public class TypewriterEffect : MonoBehaviour { }
+public class UIButtonActivate : MonoBehaviour { }
+public class UIButtonKeys : MonoBehaviour { }
+public class UIButtonMessage : MonoBehaviour { }
+public class UIButtonOffset : MonoBehaviour { }
+public class UIButtonRotation : MonoBehaviour { }
+public class UIButtonScale : MonoBehaviour { }
+public class UIDragObject : MonoBehaviour { }
+public class UIEventTrigger : MonoBehaviour { }
+public class UIPlayTween : MonoBehaviour { }
+public class UIToggledComponents : MonoBehaviour { }
+public class UIToggledObjects : MonoBehaviour { }
+public class UIWrapContent : MonoBehaviour { }
+public class UIScrollBar : UIProgressBar { }

@@ -4,6 +4,8 @@ using UnityEngine;
 public abstract class UITweener : MonoBehaviour
 {
 	public enum Method { Linear, EaseIn, EaseOut, EaseInOut }
+	// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+	public enum Style { }
 	public Method method = Method.Linear;
 	public float duration = 1f;
 	float mFactor;
@@ -40,7 +42,7 @@ public abstract class UITweener : MonoBehaviour
 	}
 	public void ResetToBeginning() { mFactor = 0f; Sample(0f, false); }
 
-	protected abstract void OnUpdate(float factor, bool isFinished);
+	protected virtual void OnUpdate(float factor, bool isFinished) { }
 }
 
 public class TweenPosition : UITweener
@@ -48,3 +50,14 @@ public class TweenPosition : UITweener
 	public Vector3 from, to;
 	protected override void OnUpdate(float factor, bool isFinished) { transform.localPosition = Vector3.Lerp(from, to, factor); }
 }
+
+// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+public class TweenAlpha : UITweener { }
+public class TweenColor : UITweener { }
+public class TweenFOV : UITweener { }
+public class TweenFill : UITweener { }
+public class TweenHeight : UITweener { }
+public class TweenOrthoSize : UITweener { }
+public class TweenScale : UITweener { }
+public class TweenTransform : UITweener { }
+public class TweenWidth : UITweener { }

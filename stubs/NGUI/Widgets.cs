@@ -6,6 +6,8 @@ public abstract class UIRect : MonoBehaviour
 {
 	public Transform cachedTransform { get { return transform; } }
 	public abstract float alpha { get; set; }
+	// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+	public class AnchorPoint { }
 }
 
 public class UIWidget : UIRect
@@ -92,3 +94,7 @@ public class UIAtlas : MonoBehaviour
 	public Texture texture;
 	public Material hudMaterial; // fork
 }
+
+// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+public class UIAnchor : MonoBehaviour { }
+public class UIStretch : MonoBehaviour { }

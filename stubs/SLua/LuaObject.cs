@@ -117,6 +117,16 @@ namespace SLua
 
 		public static void checkArray<T>(IntPtr l, int p, out T[] v) { checkType(l, p, out v); }
 
+		// A params argument: the values from p to the top of the stack.
+		public static bool checkParams<T>(IntPtr l, int p, out T[] v)
+		{
+			Lua L = LuaState.lua(l);
+			v = new T[Math.Max(0, L.GetTop() - p + 1)];
+			for (int i = 0; i < v.Length; i++)
+				v[i] = (T)toType(L, p + i, typeof(T));
+			return true;
+		}
+
 		// A function (op 0, set), nil (op 0), or {"+=", f} (op 1, add) / {"-=", f} (op 2, remove).
 		public static int checkDelegate<T>(IntPtr l, int p, out T v)
 		{

@@ -31,10 +31,11 @@ namespace SLua
 		static List<KeraLua.LuaFunction> keep = new List<KeraLua.LuaFunction>();
 
 		const string boot = """
-			local R, gc, tostr, csload = ...
+			local R, gc, tostr, csload, log = ...
 			local rawget, rawset, setmetatable, error, type = rawget, rawset, setmetatable, error, type
-			local function ck(ok, ...) if ok then return ... end error((...), 2) end
-			local function wrap(f) return function(...) return ck(f(...)) end end
+			-- A wrapper's failure is raised as an error that names the member.
+			local function ck(who, ok, ...) if ok then return ... end error(who .. ": " .. tostring((...)), 2) end
+			local function wrap(f, who) return function(...) return ck(who, f(...)) end end
 			local function path(name)
 				local t = _G
 				for k in name:gmatch("[^%.]+") do
@@ -45,7 +46,7 @@ namespace SLua
 				return t
 			end
 			local function class(name)
-				local c = {m = {}, g = {}, s = {}, sg = {}, ss = {}, st = name and path(name) or {}}
+				local c = {m = {}, g = {}, s = {}, sg = {}, ss = {}, st = name and path(name) or {}, name = tostring(name)}
 				c.mt = {__gc = gc, __tostring = tostr, __name = name,
 					__index = function(o, k)
 						local x = c
@@ -53,17 +54,22 @@ namespace SLua
 							local v = x.m[k]
 							if v ~= nil then return v end
 							v = x.g[k]
-							if v then return ck(v(o)) end
+							if v then return ck(x.name .. "." .. k, v(o)) end
 							x = x.base
 						until not x
+						if type(k) ~= "string" then
+							local f = o.getItem
+							if f then return f(o, k) end
+						end
 					end,
 					__newindex = function(o, k, v)
 						local x = c
 						repeat
 							local f = x.s[k]
-							if f then return ck(f(o, v)) end
+							if f then return ck(x.name .. "." .. k, f(o, v)) end
 							x = x.base
 						until not x
+						if type(k) ~= "string" and o.setItem then return o.setItem(o, k, v) end
 						error("no writable member '" .. tostring(k) .. "' in " .. tostring(name), 2)
 					end}
 				setmetatable(c.st, {
@@ -71,7 +77,7 @@ namespace SLua
 						local x = c
 						repeat
 							local f = x.sg[k]
-							if f then return ck(f(t)) end
+							if f then return ck(x.name .. "." .. k, f(t)) end
 							x = x.base
 							if x then f = rawget(x.st, k) if f ~= nil then return f end end
 						until not x
@@ -80,14 +86,14 @@ namespace SLua
 						local x = c
 						repeat
 							local f = x.ss[k]
-							if f then return ck(f(t, v)) end
+							if f then return ck(x.name .. "." .. k, f(t, v)) end
 							x = x.base
 						until not x
 						rawset(t, k, v)
 					end,
 					__call = function(t, ...)
 						if not c.ctor then error(tostring(name) .. " has no constructor", 2) end
-						return ck(c.ctor(t, ...))
+						return ck(c.name, c.ctor(t, ...))
 					end})
 				return c
 			end
@@ -95,7 +101,7 @@ namespace SLua
 				if k == "p" then c.g[name] = a c.s[name] = b
 				elseif k == "sp" then c.sg[name] = a c.ss[name] = b
 				elseif k == "ctor" then c.ctor = a
-				else rawset(c[k], name, wrap(a)) end
+				else rawset(c[k], name, wrap(a, c.name .. "." .. name)) end
 			end
 			local function get(name)
 				local t = _G
@@ -107,7 +113,7 @@ namespace SLua
 			end
 			local function tb(e) return debug.traceback(tostring(e), 2) end
 			local function find(name)
-				local src, p = ck(csload(name))
+				local src, p = ck("require", csload(name))
 				if not src then return nil, p end
 				local f, err = load(src, "@" .. p)
 				if not f then error("error loading module '" .. name .. "' from '" .. p .. "':\n\t" .. err, 0) end
@@ -117,6 +123,12 @@ namespace SLua
 				local f, p = find(name)
 				if not f then error("cannot find '" .. name .. "': " .. p, 0) end
 				return f()
+			end
+			-- print goes to the engine's log, as SLua's does.
+			print = function(...)
+				local t = table.pack(...)
+				for i = 1, t.n do t[i] = tostring(t[i]) end
+				log(table.concat(t, "\t"))
 			end
 			table.insert(package.searchers, 2, function(name)
 				local f, p = find(name)
@@ -134,9 +146,9 @@ namespace SLua
 			lock (states) { states[L] = this; luas[L] = vm; }
 			vm.LoadBuffer(Encoding.UTF8.GetBytes(boot), "slua");
 			vm.NewTable();
-			foreach (LuaCSFunction f in new LuaCSFunction[] { LuaObject.gc, LuaObject.tostr, csload })
+			foreach (LuaCSFunction f in new LuaCSFunction[] { LuaObject.gc, LuaObject.tostr, csload, log })
 				pushFunction(vm, f);
-			call(vm, 4, 7);
+			call(vm, 5, 7);
 			refs = new int[7];
 			for (int i = 6; i >= 0; i--)
 				refs[i] = vm.Ref(LuaRegistry.Index);
@@ -254,6 +266,12 @@ namespace SLua
 					return s;
 				return states[lua(l).MainThread.Handle];
 			}
+		}
+
+		static int log(IntPtr l)
+		{
+			UnityEngine.Debug.Log(lua(l).ToString(1, false));
+			return 0;
 		}
 
 		// (true, source bytes, name) from loaderDelegate, (true, nil, reason) when not found.

@@ -334,4 +334,7 @@ namespace TMPro
 		public void Rebuild(CanvasUpdate update) { if (update == CanvasUpdate.PreRender) ForceMeshUpdate(); }
 		public void UpdateFontAsset() { }
 	}
+
+	// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+	public class TextMeshProUGUI : TMP_Text { }
 }

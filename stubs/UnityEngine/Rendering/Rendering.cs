@@ -58,3 +58,17 @@ namespace UnityEngine.Rendering
 		public void Dispose() { }
 	}
 }
+
+namespace UnityEngine.Rendering
+{
+	// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+	public class Volume : MonoBehaviour { }
+	public sealed class VolumeManager { }
+}
+
+namespace UnityEngine.Video
+{
+	// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+	public sealed class VideoClip : Object { }
+	public sealed class VideoPlayer : Behaviour { }
+}

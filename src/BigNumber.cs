@@ -1,0 +1,2 @@
+// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+public class BigNumber { }

@@ -1,0 +1,4 @@
+using UnityEngine;
+
+// Known only from the binding list (SLua/BindCustom.cs): no caller names a member.
+public class CAnimTimer : MonoBehaviour { }

@@ -1,0 +1,60 @@
+using System;
+using SLua;
+using System.Collections.Generic;
+[UnityEngine.Scripting.Preserve]
+public class Lua_EventDelegate : LuaObject {
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int constructor(IntPtr l) {
+		try {
+			EventDelegate o;
+			EventDelegate.Callback a1;
+			checkDelegate(l,2,out a1);
+			o=new EventDelegate(a1);
+			pushValue(l,true);
+			pushValue(l,o);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Add_s(IntPtr l) {
+		try {
+			System.Collections.Generic.List<EventDelegate> a1;
+			checkType(l,1,out a1);
+			EventDelegate.Callback a2;
+			checkDelegate(l,2,out a2);
+			var ret=EventDelegate.Add(a1,a2);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Execute_s(IntPtr l) {
+		try {
+			System.Collections.Generic.List<EventDelegate> a1;
+			checkType(l,1,out a1);
+			EventDelegate.Execute(a1);
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[UnityEngine.Scripting.Preserve]
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"EventDelegate");
+		addMember(l,Add_s);
+		addMember(l,Execute_s);
+		createTypeMetatable(l,constructor, typeof(EventDelegate));
+	}
+}

@@ -1,0 +1,868 @@
+using System;
+using SLua;
+using System.Collections.Generic;
+[UnityEngine.Scripting.Preserve]
+public class Lua_System_Collections_Generic_List_1_System_Object : LuaObject {
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int constructor(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			System.Collections.Generic.List<System.Object> o;
+			if(argc==1){
+				o=new System.Collections.Generic.List<System.Object>();
+				pushValue(l,true);
+				pushValue(l,o);
+				return 2;
+			}
+			else if(matchType(l,argc,2,typeof(System.Int32))){
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				o=new System.Collections.Generic.List<System.Object>(a1);
+				pushValue(l,true);
+				pushValue(l,o);
+				return 2;
+			}
+			else if(matchType(l,argc,2,typeof(System.Collections.Generic.IEnumerable<System.Object>))){
+				System.Collections.Generic.IEnumerable<System.Object> a1;
+				checkType(l,2,out a1);
+				o=new System.Collections.Generic.List<System.Object>(a1);
+				pushValue(l,true);
+				pushValue(l,o);
+				return 2;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"New object failed.");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Add(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Object a1;
+			checkType(l,2,out a1);
+			self.Add(a1);
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int AddRange(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Collections.Generic.IEnumerable<System.Object> a1;
+			checkType(l,2,out a1);
+			self.AddRange(a1);
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int AsReadOnly(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			var ret=self.AsReadOnly();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int BinarySearch(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==5){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				System.Object a3;
+				checkType(l,4,out a3);
+				System.Collections.Generic.IComparer<System.Object> a4;
+				checkType(l,5,out a4);
+				var ret=self.BinarySearch(a1,a2,a3,a4);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==2){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object a1;
+				checkType(l,2,out a1);
+				var ret=self.BinarySearch(a1);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==3){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object a1;
+				checkType(l,2,out a1);
+				System.Collections.Generic.IComparer<System.Object> a2;
+				checkType(l,3,out a2);
+				var ret=self.BinarySearch(a1,a2);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function BinarySearch to call");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Clear(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			self.Clear();
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Contains(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Object a1;
+			checkType(l,2,out a1);
+			var ret=self.Contains(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int CopyTo(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==2){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object[] a1;
+				checkArray(l,2,out a1);
+				self.CopyTo(a1);
+				pushValue(l,true);
+				return 1;
+			}
+			else if(argc==5){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				System.Object[] a2;
+				checkArray(l,3,out a2);
+				System.Int32 a3;
+				checkType(l,4,out a3);
+				System.Int32 a4;
+				checkType(l,5,out a4);
+				self.CopyTo(a1,a2,a3,a4);
+				pushValue(l,true);
+				return 1;
+			}
+			else if(argc==3){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object[] a1;
+				checkArray(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				self.CopyTo(a1,a2);
+				pushValue(l,true);
+				return 1;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function CopyTo to call");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int EnsureCapacity(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 a1;
+			checkType(l,2,out a1);
+			var ret=self.EnsureCapacity(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Exists(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Predicate<System.Object> a1;
+			checkDelegate(l,2,out a1);
+			var ret=self.Exists(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Find(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Predicate<System.Object> a1;
+			checkDelegate(l,2,out a1);
+			var ret=self.Find(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int FindAll(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Predicate<System.Object> a1;
+			checkDelegate(l,2,out a1);
+			var ret=self.FindAll(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int FindIndex(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==2){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Predicate<System.Object> a1;
+				checkDelegate(l,2,out a1);
+				var ret=self.FindIndex(a1);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==3){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				System.Predicate<System.Object> a2;
+				checkDelegate(l,3,out a2);
+				var ret=self.FindIndex(a1,a2);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==4){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				System.Predicate<System.Object> a3;
+				checkDelegate(l,4,out a3);
+				var ret=self.FindIndex(a1,a2,a3);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function FindIndex to call");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int FindLast(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Predicate<System.Object> a1;
+			checkDelegate(l,2,out a1);
+			var ret=self.FindLast(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int FindLastIndex(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==2){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Predicate<System.Object> a1;
+				checkDelegate(l,2,out a1);
+				var ret=self.FindLastIndex(a1);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==3){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				System.Predicate<System.Object> a2;
+				checkDelegate(l,3,out a2);
+				var ret=self.FindLastIndex(a1,a2);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==4){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				System.Predicate<System.Object> a3;
+				checkDelegate(l,4,out a3);
+				var ret=self.FindLastIndex(a1,a2,a3);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function FindLastIndex to call");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int ForEach(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Action<System.Object> a1;
+			checkDelegate(l,2,out a1);
+			self.ForEach(a1);
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int GetEnumerator(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			var ret=self.GetEnumerator();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int GetRange(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 a1;
+			checkType(l,2,out a1);
+			System.Int32 a2;
+			checkType(l,3,out a2);
+			var ret=self.GetRange(a1,a2);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Slice(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 a1;
+			checkType(l,2,out a1);
+			System.Int32 a2;
+			checkType(l,3,out a2);
+			var ret=self.Slice(a1,a2);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int IndexOf(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==2){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object a1;
+				checkType(l,2,out a1);
+				var ret=self.IndexOf(a1);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==3){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				var ret=self.IndexOf(a1,a2);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==4){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				System.Int32 a3;
+				checkType(l,4,out a3);
+				var ret=self.IndexOf(a1,a2,a3);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function IndexOf to call");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Insert(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 a1;
+			checkType(l,2,out a1);
+			System.Object a2;
+			checkType(l,3,out a2);
+			self.Insert(a1,a2);
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int InsertRange(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 a1;
+			checkType(l,2,out a1);
+			System.Collections.Generic.IEnumerable<System.Object> a2;
+			checkType(l,3,out a2);
+			self.InsertRange(a1,a2);
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int LastIndexOf(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==2){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object a1;
+				checkType(l,2,out a1);
+				var ret=self.LastIndexOf(a1);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==3){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				var ret=self.LastIndexOf(a1,a2);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			else if(argc==4){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Object a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				System.Int32 a3;
+				checkType(l,4,out a3);
+				var ret=self.LastIndexOf(a1,a2,a3);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function LastIndexOf to call");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Remove(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Object a1;
+			checkType(l,2,out a1);
+			var ret=self.Remove(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int RemoveAll(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Predicate<System.Object> a1;
+			checkDelegate(l,2,out a1);
+			var ret=self.RemoveAll(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int RemoveAt(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 a1;
+			checkType(l,2,out a1);
+			self.RemoveAt(a1);
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int RemoveRange(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 a1;
+			checkType(l,2,out a1);
+			System.Int32 a2;
+			checkType(l,3,out a2);
+			self.RemoveRange(a1,a2);
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Reverse(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==1){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				self.Reverse();
+				pushValue(l,true);
+				return 1;
+			}
+			else if(argc==3){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				self.Reverse(a1,a2);
+				pushValue(l,true);
+				return 1;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function Reverse to call");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int Sort(IntPtr l) {
+		try {
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==1){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				self.Sort();
+				pushValue(l,true);
+				return 1;
+			}
+			else if(matchType(l,argc,2,typeof(System.Collections.Generic.IComparer<System.Object>))){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Collections.Generic.IComparer<System.Object> a1;
+				checkType(l,2,out a1);
+				self.Sort(a1);
+				pushValue(l,true);
+				return 1;
+			}
+			else if(argc==4){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Int32 a1;
+				checkType(l,2,out a1);
+				System.Int32 a2;
+				checkType(l,3,out a2);
+				System.Collections.Generic.IComparer<System.Object> a3;
+				checkType(l,4,out a3);
+				self.Sort(a1,a2,a3);
+				pushValue(l,true);
+				return 1;
+			}
+			else if(matchType(l,argc,2,typeof(System.Comparison<System.Object>))){
+				System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+				System.Comparison<System.Object> a1;
+				checkDelegate(l,2,out a1);
+				self.Sort(a1);
+				pushValue(l,true);
+				return 1;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function Sort to call");
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int ToArray(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			var ret=self.ToArray();
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int TrimExcess(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			self.TrimExcess();
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int TrueForAll(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Predicate<System.Object> a1;
+			checkDelegate(l,2,out a1);
+			var ret=self.TrueForAll(a1);
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int get_Capacity(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			pushValue(l,true);
+			pushValue(l,self.Capacity);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int set_Capacity(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 v;
+			checkType(l,2,out v);
+			self.Capacity=v;
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int get_Count(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			pushValue(l,true);
+			pushValue(l,self.Count);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int getItem(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 v;
+			checkType(l,2,out v);
+			var ret = self[v];
+			pushValue(l,true);
+			pushValue(l,ret);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int setItem(IntPtr l) {
+		try {
+			System.Collections.Generic.List<System.Object> self=(System.Collections.Generic.List<System.Object>)checkSelf(l);
+			System.Int32 v;
+			checkType(l,2,out v);
+			System.Object c;
+			checkType(l,3,out c);
+			self[v]=c;
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[UnityEngine.Scripting.Preserve]
+	static public void reg(IntPtr l) {
+		getTypeTable(l,"System.Collections.Generic.List_1_System_Object");
+		addMember(l,Add);
+		addMember(l,AddRange);
+		addMember(l,AsReadOnly);
+		addMember(l,BinarySearch);
+		addMember(l,Clear);
+		addMember(l,Contains);
+		addMember(l,CopyTo);
+		addMember(l,EnsureCapacity);
+		addMember(l,Exists);
+		addMember(l,Find);
+		addMember(l,FindAll);
+		addMember(l,FindIndex);
+		addMember(l,FindLast);
+		addMember(l,FindLastIndex);
+		addMember(l,ForEach);
+		addMember(l,GetEnumerator);
+		addMember(l,GetRange);
+		addMember(l,Slice);
+		addMember(l,IndexOf);
+		addMember(l,Insert);
+		addMember(l,InsertRange);
+		addMember(l,LastIndexOf);
+		addMember(l,Remove);
+		addMember(l,RemoveAll);
+		addMember(l,RemoveAt);
+		addMember(l,RemoveRange);
+		addMember(l,Reverse);
+		addMember(l,Sort);
+		addMember(l,ToArray);
+		addMember(l,TrimExcess);
+		addMember(l,TrueForAll);
+		addMember(l,"Capacity",get_Capacity,set_Capacity,true);
+		addMember(l,"Count",get_Count,null,true);
+		addMember(l,getItem);
+		addMember(l,setItem);
+		createTypeMetatable(l,constructor, typeof(System.Collections.Generic.List<System.Object>));
+	}
+}
