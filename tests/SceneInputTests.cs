@@ -204,8 +204,9 @@ public class SceneInputTests
 		Near(new Vector3(30, 90, 0), follow.transform.eulerAngles);
 	}
 
+	// Job 46: at rest the camera keeps its view; a notch of the wheel zooms in a step and a left drag of 20 pixels turns it 10 degrees.
 	[Fact]
-	public void OrbitCameraKeepsItsStartingViewAroundThePivot()
+	public void OrbitCameraKeepsItsViewUntilTheWheelZoomsAndADragTurnsIt()
 	{
 		TestRoot.Fresh();
 		Transform pivot = new GameObject("pivot").transform;
@@ -218,6 +219,14 @@ public class SceneInputTests
 		TestRoot.Frames(60);
 		Near(new Vector3(20, 90, 0), go.transform.eulerAngles);
 		Near(pivot.position + Quaternion.Euler(20, 90, 0) * new Vector3(0, 0, -10), go.transform.position);
+
+		Host.mouseScroll = 1;
+		Host.mouseButtons[0] = true;
+		TestRoot.Frames(1);
+		Host.mousePosition += new Vector3(20, 0, 0);
+		TestRoot.Frames(60);
+		Near(new Vector3(20, 100, 0), go.transform.eulerAngles);
+		Near(pivot.position + Quaternion.Euler(20, 100, 0) * new Vector3(0, 0, -9), go.transform.position);
 	}
 
 	[Theory]
@@ -542,24 +551,56 @@ public class SceneInputTests
 		Assert.Equal(true, ways["ret"]);
 	}
 
-	// Job 42: the held mouse is reported to Lua each frame, its release once; only a short, still
-	// press is a click, which asks Lua to move the player.
-	[Fact]
-	public void MousePressDragsAndAShortStillClickMovesThePlayer()
+	// The start with the player and a joystick.
+	static CAvatar PlayerAndStick()
 	{
 		TestRoot.StartGame();
 		CAvatarManager m = CAvatarManager.getInstance();
 		m.CreateMyself(new CAvatarData { uid = 1, assetPath = "ava_me" });
 		TestRoot.Frames(2);
 		m.SetMyself(m.GetCAvatar(1));
-		CamCtrl.getInstance().enabled = false;
-		COnClick.getInstance().SetActive(true);
 		GameObject joy = new GameObject("joy"), point = new GameObject("point");
 		point.transform.SetParent(joy.transform, false);
 		CJoySystem stick = joy.AddComponent<CJoySystem>();
 		stick.m_gJoy = joy;
 		stick.m_gJoyPoint = point;
 		stick.m_gJoyTween = point.AddComponent<TweenPosition>();
+		return m.GetMyself();
+	}
+
+	// Job 41: a held W key pushes the stick; each step asks Lua to move the player over a floor of box colliders
+	// on the Map layer, and fails where the floor's collider is off.
+	[Fact]
+	public void HeldKeyMovesThePlayerOverTheFloorAndFailsWhereThereIsNone()
+	{
+		CAvatar me = PlayerAndStick();
+		var walkable = new int[10, 10];
+		for (int i = 0; i < 100; i++)
+		{
+			walkable[i / 10, i % 10] = 1;
+		}
+		CSceneManager.getInstance().scene = SceneManager.GetActiveScene();
+		new GameObject("map").AddComponent<SceneGridDrawer>().InitGridWalkable(walkable);
+		me.transform.position = new Vector3(5, 0, 5);
+		GameObject floor = new GameObject("floor", typeof(BoxCollider)) { layer = LayerMask.NameToLayer("Map") };
+		floor.transform.position = new Vector3(5, -0.5f, 5);
+		floor.transform.localScale = new Vector3(10, 1, 10);
+		Lua("moves, fails = 0, 0 lgc_joy_input = {UpdateJoyMove = function() moves = moves + 1 end, UpdateJoyMoveFail = function() fails = fails + 1 end}");
+		Host.keys.Add(KeyCode.W);
+		TestRoot.Frames(3);
+		floor.GetComponent<BoxCollider>().enabled = false;
+		TestRoot.Frames(1);
+		Assert.Equal((2L, 1L), ((long)Lua("return moves"), (long)Lua("return fails")));
+	}
+
+	// Job 42: the held mouse is reported to Lua each frame, its release once; only a short, still
+	// press is a click, which asks Lua to move the player.
+	[Fact]
+	public void MousePressDragsAndAShortStillClickMovesThePlayer()
+	{
+		PlayerAndStick();
+		CamCtrl.getInstance().enabled = false;
+		COnClick.getInstance().SetActive(true);
 		CLuaManager.getInstance().m_LuaState.doString("ava_move = {drags = 0, maps = 0} function ava_move.ClickDelta(d) ava_move.drags = ava_move.drags + 1 end function ava_move.ClickMap(d) ava_move.maps = ava_move.maps + 1 end");
 		Host.mousePosition = new Vector3(300, 200, 0);
 		Host.mouseButtons[0] = true;

@@ -12,10 +12,16 @@ namespace UnityEngine
 	{
 		public static string resourcesFolder = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources");
 		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
-		// The player's mouse, which Input reports: where it is and which buttons are held.
+		// The player's devices, which Input reports: where the mouse is, which buttons and keys are held, the wheel's turn
+		// this frame (in notches, cleared after the frame) and the touches on the screen.
 		public static Vector3 mousePosition;
 		public static readonly bool[] mouseButtons = new bool[3];
+		public static readonly HashSet<KeyCode> keys = new HashSet<KeyCode>();
+		public static float mouseScroll;
+		public static readonly List<Touch> touches = new List<Touch>();
 		internal static readonly bool[] lastMouseButtons = new bool[3];
+		internal static readonly HashSet<KeyCode> lastKeys = new HashSet<KeyCode>();
+		internal static Vector3 lastMousePosition;
 
 		internal sealed class Invocation { public MonoBehaviour owner; public string method; public float due; }
 		internal static readonly List<GameObject> objects = new List<GameObject>();
@@ -43,8 +49,10 @@ namespace UnityEngine
 			quitRequested = quitDone = lowRaised = false;
 			fixedAcc = 0;
 			Time.Reset();
-			mousePosition = Vector3.zero;
+			mousePosition = lastMousePosition = Vector3.zero;
 			Array.Clear(mouseButtons); Array.Clear(lastMouseButtons);
+			keys.Clear(); lastKeys.Clear(); touches.Clear();
+			mouseScroll = 0;
 			Debug.ResetLogger();
 			Application.SetRoot(rootFolder);
 			SceneManagement.SceneManager.Reset();
@@ -89,6 +97,9 @@ namespace UnityEngine
 			foreach (var kv in due) DestroyNow(kv.Key);
 			if (Time.frameCount % 30 == 0) CheckMemory();
 			mouseButtons.CopyTo(lastMouseButtons, 0);
+			lastKeys.Clear(); lastKeys.UnionWith(keys);
+			lastMousePosition = mousePosition;
+			mouseScroll = 0;
 			if (!quitRequested) return true;
 			quitDone = true;
 			foreach (var mb in behaviours.ToArray()) if (!mb.destroyed && mb.awoken) Send(mb, "OnApplicationQuit");
