@@ -307,18 +307,18 @@ public class AvatarTests
 		var go = new GameObject("role");
 		CRoleAnimationCtrl ctrl = go.AddComponent<CRoleAnimationCtrl>();
 		Animation body = go.AddComponent<Animation>(), wing = new GameObject("wing").AddComponent<Animation>();
-		body.AddClip(new AnimationClip(), "attack");
-		wing.AddClip(new AnimationClip(), "attack");
+		body.AddClip(new AnimationClip { length = 1 }, "attack");
+		wing.AddClip(new AnimationClip { length = 0.2f }, "attack");
 		wing["attack"].wrapMode = WrapMode.Loop;
+		body["attack"].speed = 2;
 		ctrl.anims.Add(body);
 		ctrl.anims.Add(wing);
 		ctrl.animNames.Add("attack");
 		ctrl.Play("jump", done, 0.2f);
 		ctrl.Play("attack", done, 0.2f);
-		TestRoot.Frames(3);
+		TestRoot.Frames(14);
 		Assert.True(ctrl.isPlaying && body.isPlaying);
-		body["attack"].normalizedTime = 0.96f;
-		TestRoot.Frames(3);
+		TestRoot.Frames(2);
 		Assert.False(ctrl.isPlaying);
 		Assert.Equal(1L, Lua("return ended"));
 	}

@@ -104,6 +104,20 @@ public class TimelineTests
 		Assert.Equal(calls, Calls());
 	}
 
+	// A clip from 0.4 to 0.7 ends at 0.4 + 0.3 - 0.4, a little under 0.3; the one at the timeline's end closes its UI there.
+	[Fact]
+	public void ClipsThatReachTheirEndHideWhateverTheRoundingOfTheirTimes()
+	{
+		Start();
+		var t = new TimelineAsset();
+		TrackAsset ui = t.CreateTrack<UITrack>("ui");
+		Clip<UIShowBossNameAsset>(ui, 0.4, 0.3).playerName = "boss";
+		Clip<UIShowAsset>(ui, 0.7, 0.6);
+		Play(t);
+		TestRoot.Frames(45);
+		Assert.Equal("__ShowBossName boss u|__HideBossName boss u|__ShowUI false|__CloseUI false", Calls());
+	}
+
 	[Fact]
 	public void TheCameraLooksAtTheAvatarOnlyDuringItsClip()
 	{

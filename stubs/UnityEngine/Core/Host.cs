@@ -41,7 +41,7 @@ namespace UnityEngine
 		{
 			mainThread = Thread.CurrentThread;
 			foreach (var go in objects.ToArray()) if (!go.destroyed && go.transform.parent == null) DestroyNow(go);
-			objects.Clear(); behaviours.Clear(); destroyQueue.Clear(); coroutines.Clear(); invokes.Clear();
+			objects.Clear(); behaviours.Clear(); destroyQueue.Clear(); coroutines.Clear(); invokes.Clear(); Animation.playing.Clear();
 			while (posted.TryDequeue(out _)) { }
 			Application.logHandlers = null;
 			Application.lowMemoryHandlers = null;
@@ -89,6 +89,7 @@ namespace UnityEngine
 			Pass("Update");
 			RunInvokes();
 			Resume(null);
+			Animation.Step(dt);
 			Pass("LateUpdate");
 			Pass("OnGUI");
 			Resume(typeof(WaitForEndOfFrame));

@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine's animation components (Animation, AnimationState, AnimationClip, Motion, TrackedReference, Animator, RuntimeAnimatorController, AnimatorStateInfo, culling enums): play state held, no poses are computed.
+// Stand-in for UnityEngine's animation components (Animation, AnimationState, AnimationClip, Motion, TrackedReference, Animator, RuntimeAnimatorController, AnimatorStateInfo, culling enums): play state held, no poses are computed;
+// an Animation's playing state goes on in time each frame.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -32,6 +33,7 @@ namespace UnityEngine
 	// Holds its states; the clips of the placeholder art are none, so Play finds nothing unless states exist.
 	public sealed class Animation : Behaviour, IEnumerable
 	{
+		internal static readonly List<Animation> playing = new List<Animation>();
 		readonly List<AnimationState> states = new List<AnimationState>();
 		AnimationState current;
 		public WrapMode wrapMode;
@@ -50,10 +52,25 @@ namespace UnityEngine
 				return false;
 			current = s;
 			s.normalizedTime = 0f;
+			if (!playing.Contains(this))
+				playing.Add(this);
 			return true;
 		}
 		public void CrossFade(string animation, float fadeLength = 0.3f) { Play(animation); }
-		public void Stop() { current = null; }
+		public void Stop() { current = null; playing.Remove(this); }
+
+		// After the scripts' Update: the playing state's time goes on by speed × deltaTime, normalizedTime being the time over the
+		// clip's length (a clip of no length is at its end at once).
+		internal static void Step(float deltaTime)
+		{
+			playing.RemoveAll(a => a.destroyed);
+			foreach (Animation a in playing)
+			{
+				AnimationState s = a.current;
+				if (a.isActiveAndEnabled)
+					s.normalizedTime = s.length > 0 ? s.normalizedTime + s.speed * deltaTime / s.length : 1f;
+			}
+		}
 	}
 
 	public struct AnimatorStateInfo

@@ -83,7 +83,7 @@ namespace UnityEngine.Timeline
 					bool on = t >= c.start && t < c.end;
 					mixer.ConnectInput(i, p, 0, on ? 1f : 0f);
 					if (!on && !((IPlayable)p).node.playing) continue;
-					p.SetTime(Math.Min(t, c.end) - c.start);
+					p.SetTime(t < c.end ? t - c.start : c.duration); // a clip that reached its end is done, whatever the rounding of its end
 					if (on) p.Play(); else p.Pause();
 				}
 			}
