@@ -132,13 +132,13 @@ public class UiWidgetTests
 		Assert.Equal(2, sent.Count);
 	}
 
-	[Fact]
-	public void LoopListFillsItsRowsThenJumpsAndGrowsTowardsTheHead()
+	// A loop list under parent, of rows 50 high, 4 of them at most; its events go to ui_ev.
+	static CLoopScrollView LoopList(Transform parent)
 	{
-		Start();
 		GameObject cell = new GameObject("cell"), go = new GameObject("list");
-		cell.AddComponent<UIWidget>();
+		cell.AddComponent<UIWidget>().height = 50;
 		cell.AddComponent<UIDragScrollView>();
+		go.transform.SetParent(parent, false);
 		go.SetActive(false);
 		CLoopScrollView list = go.AddComponent<CLoopScrollView>();
 		list.itemPrefab = cell;
@@ -149,6 +149,14 @@ public class UiWidgetTests
 		list.maxRowNum = 4;
 		list.eventID = "ui_ev";
 		go.SetActive(true);
+		return list;
+	}
+
+	[Fact]
+	public void LoopListFillsItsRowsThenJumpsAndGrowsTowardsTheHead()
+	{
+		Start();
+		CLoopScrollView list = LoopList(null);
 		var inits = new List<int>();
 		list.Init(6, (i, t) => inits.Add(i), null);
 		Assert.Equal(-150f, list.itemsList[3].widget.transform.localPosition.y);
@@ -159,6 +167,26 @@ public class UiWidgetTests
 		Assert.Equal(new[] { "item1:100", "item2:50", "item3:0" }, list.itemsList.Select(o => o.widget.name + ":" + o.widget.transform.localPosition.y));
 		Assert.Equal(list.scrollView, list.itemsList[0].widget.GetComponent<UIDragScrollView>().scrollView);
 		Assert.Single(list.poolParent.GetComponentsInChildren<UIWidget>(true));
+	}
+
+	// Job 58: as NGUI scrolls, the panel moves its content up and its clip offset down; a row that left the clip region goes
+	// to the pool and comes back as the next row below.
+	[Fact]
+	public void LoopListRecyclesTheRowsThatScrollOutOfItsPanel()
+	{
+		Start();
+		UIPanel panel = Add<UIPanel>("panel");
+		panel.baseClipRegion = new Vector4(0, -50, 100, 100);
+		CLoopScrollView list = LoopList(panel.transform);
+		list.Init(10, null, null);
+		for (int y = 50; y <= 200; y += 50)
+		{
+			panel.transform.localPosition = new Vector3(0, y, 0);
+			panel.clipOffset = new Vector2(0, -y);
+			TestRoot.Frames(1);
+		}
+		Assert.Equal(new[] { "item4", "item5", "item6", "item7" }, list.itemsList.Select(o => o.widget.name));
+		Assert.Equal(4, list.itemParent.transform.childCount);
 	}
 
 	[Fact]
@@ -265,9 +293,11 @@ public class UiWidgetTests
 		sprite.SendMessage("OnPress", true);
 		TestRoot.Frames(7);
 		Assert.Equal((104, 42), (sprite.width, sprite.height));
+		UICamera.hoveredObject = sprite.gameObject;
 		sprite.SendMessage("OnPress", false);
 		TestRoot.Frames(7);
-		Assert.Equal((100, 40), (sprite.width, sprite.height));
+		UICamera.hoveredObject = null;
+		Assert.Equal((110, 44), (sprite.width, sprite.height));
 		TweenScaleSprite.Begin(sprite.gameObject, 0, new Vector2(2, 0.5f)).updateTable = true;
 		TweenScaleSprite.Begin(sprite.gameObject, 0, new Vector2(2, 0.5f));
 		Assert.Equal((200, 20, true), (sprite.width, sprite.height, sprite.GetComponentInParent<UITable>().repositionNow));
@@ -343,7 +373,7 @@ public class UiWidgetTests
 		Assert.Equal((Color.black, true, Color.black, Color.white), (icon.color, icon.colorChange, icon.GetComponent<UIButton>().defaultColor, keep.color));
 		Assert.Equal(Color.white, label.color);
 		CGray.getInstance().SetNormal(view);
-		Assert.Equal((Color.white, false), (icon.color, icon.colorChange));
+		Assert.Equal((Color.white, false, Color.red), (icon.color, icon.colorChange, label.color));
 	}
 
 	[Fact]

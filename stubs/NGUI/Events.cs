@@ -15,9 +15,9 @@ public class UICamera : MonoBehaviour
 	public bool useMouse = true, useTouch = true, useKeyboard = true, useController = true;
 	public bool autoHideCursor = true;
 
-	// No pointer ray reaches the UI here, so nothing is ever under it.
+	// No pointer ray reaches the UI here, so isOverUI is never true; the pointer is over hoveredObject when the host sets it.
 	public static bool isOverUI { get { return false; } }
-	public static bool IsHighlighted(GameObject go) { return false; }
+	public static bool IsHighlighted(GameObject go) { return go != null && hoveredObject == go; }
 	public static void ToggleNotify(bool on) { notify = on; } // fork: turns event notification on or off
 }
 
