@@ -2,6 +2,7 @@
 // GET or HEAD of /a/b?query answers <folder>/a/b (the query is ignored), a missing file 404; every request is recorded.
 // The code's host names reach it through the hosts file (see README, "Hosts"); its URLs carry no port, so it listens on port 80.
 // Given a certificate it speaks https (port 443); a request's form body (Content-Length) is recorded after its URL.
+// As a program (dotnet run --project stubs/PublisherServer -- <folder>) it serves the folder until stopped, logging each request.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,6 +19,16 @@ public sealed class PublisherServer : IDisposable
 	readonly TcpListener listener;
 	readonly X509Certificate2 certificate;
 	readonly List<string> requests = new List<string>();
+	bool log;
+
+	static void Main(string[] args)
+	{
+		using (new PublisherServer(args[0]) { log = true })
+		{
+			Console.WriteLine("Serving " + Path.GetFullPath(args[0]) + " on http://127.0.0.1:80; Ctrl+C stops.");
+			System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+		}
+	}
 
 	public PublisherServer(string folder, int port = 80, X509Certificate2 certificate = null)
 	{
@@ -94,7 +105,9 @@ public sealed class PublisherServer : IDisposable
 				reader.ReadBlock(form, 0, length);
 				if (line.Length < 3) return;
 				string target = line[1];
-				lock (requests) requests.Add(line[0] + " " + host + target + (length > 0 ? " " + new string(form) : ""));
+				string request = line[0] + " " + host + target + (length > 0 ? " " + new string(form) : "");
+				lock (requests) requests.Add(request);
+				if (log) Console.WriteLine(request);
 				int q = target.IndexOf('?');
 				string path = Uri.UnescapeDataString(q < 0 ? target : target.Substring(0, q)).TrimStart('/');
 				string file = Path.GetFullPath(Path.Combine(folder, path));
