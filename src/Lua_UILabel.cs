@@ -215,6 +215,34 @@ public class Lua_UILabel : LuaObject {
 			return error(l,e);
 		}
 	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int get_color(IntPtr l) {
+		try {
+			UILabel self=(UILabel)checkSelf(l);
+			pushValue(l,true);
+			pushValue(l,self.color);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int set_color(IntPtr l) {
+		try {
+			UILabel self=(UILabel)checkSelf(l);
+			UnityEngine.Color v;
+			checkType(l,2,out v);
+			self.color=v;
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
 	[UnityEngine.Scripting.Preserve]
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"UILabel");
@@ -226,6 +254,7 @@ public class Lua_UILabel : LuaObject {
 		addMember(l,"ambigiousFont",get_ambigiousFont,set_ambigiousFont,true);
 		addMember(l,"useEmojis",get_useEmojis,set_useEmojis,true);
 		addMember(l,"colorLast",get_colorLast,set_colorLast,true);
+		addMember(l,"color",get_color,set_color,true);
 		createTypeMetatable(l,null, typeof(UILabel),typeof(UIWidget));
 	}
 }

@@ -5,34 +5,6 @@ using System.Collections.Generic;
 public class Lua_UIWidget : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	[UnityEngine.Scripting.Preserve]
-	static public int get_color(IntPtr l) {
-		try {
-			UIWidget self=(UIWidget)checkSelf(l);
-			pushValue(l,true);
-			pushValue(l,self.color);
-			return 2;
-		}
-		catch(Exception e) {
-			return error(l,e);
-		}
-	}
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	[UnityEngine.Scripting.Preserve]
-	static public int set_color(IntPtr l) {
-		try {
-			UIWidget self=(UIWidget)checkSelf(l);
-			UnityEngine.Color v;
-			checkType(l,2,out v);
-			self.color=v;
-			pushValue(l,true);
-			return 1;
-		}
-		catch(Exception e) {
-			return error(l,e);
-		}
-	}
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	[UnityEngine.Scripting.Preserve]
 	static public int get_depth(IntPtr l) {
 		try {
 			UIWidget self=(UIWidget)checkSelf(l);
@@ -125,6 +97,34 @@ public class Lua_UIWidget : LuaObject {
 			UIGeometry v;
 			checkType(l,2,out v);
 			self.geometry=v;
+			pushValue(l,true);
+			return 1;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int get_color(IntPtr l) {
+		try {
+			UIWidget self=(UIWidget)checkSelf(l);
+			pushValue(l,true);
+			pushValue(l,self.color);
+			return 2;
+		}
+		catch(Exception e) {
+			return error(l,e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	[UnityEngine.Scripting.Preserve]
+	static public int set_color(IntPtr l) {
+		try {
+			UIWidget self=(UIWidget)checkSelf(l);
+			UnityEngine.Color v;
+			checkType(l,2,out v);
+			self.color=v;
 			pushValue(l,true);
 			return 1;
 		}
@@ -316,11 +316,11 @@ public class Lua_UIWidget : LuaObject {
 	[UnityEngine.Scripting.Preserve]
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"UIWidget");
-		addMember(l,"color",get_color,set_color,true);
 		addMember(l,"depth",get_depth,set_depth,true);
 		addMember(l,"onRender",null,set_onRender,true);
 		addMember(l,"drawCall",get_drawCall,set_drawCall,true);
 		addMember(l,"geometry",get_geometry,set_geometry,true);
+		addMember(l,"color",get_color,set_color,true);
 		addMember(l,"mainTexture",get_mainTexture,set_mainTexture,true);
 		addMember(l,"material",get_material,set_material,true);
 		addMember(l,"isVisible",get_isVisible,null,true);
