@@ -114,23 +114,7 @@ public class GameData
 	/// <returns>The file.</returns>
 	Dictionary<string,object> ReadFileByLocal()
 	{
-		string _Data = "";
-		{
-			// iOS reads the path that WriteFile writes; the other platforms read
-			// PATH_GAME_DATA_ROOT, which may differ from the written path.
-			if(Application.isEditor)
-			{
-				_Data = System.IO.File.ReadAllText(GlobalPath.PATH_GAME_DATA_ROOT);
-			}
-			else if(Application.platform == RuntimePlatform.IPhonePlayer)
-			{
-				_Data = System.IO.File.ReadAllText(GlobalPath.PATH_GAME_DATA_STREAMING);
-			}
-			else
-			{
-				_Data = System.IO.File.ReadAllText(GlobalPath.PATH_GAME_DATA_ROOT);
-			}
-		}
+		string _Data = System.IO.File.ReadAllText(GlobalPath.PATH_GAME_DATA_ROOT);
 		return (Json.Deserialize(_Data) as Dictionary<string,object>);
 	}
 	
@@ -142,7 +126,7 @@ public class GameData
 	{
 		string p_path = "";
 		// 只允许在读写地址存储
-		p_path = GlobalPath.PATH_GAME_DATA_STREAMING;
+		p_path = GlobalPath.PATH_GAME_DATA_ROOT;
 		Debug.Log("WriteFile: " + p_path);
 
 		string p_data = Json.Serialize(m_gameData);

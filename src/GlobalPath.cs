@@ -247,9 +247,9 @@ public class GlobalPath {
     }
 
     [SLua.DoNotToLua]
-    public static string targetLuaPath = AssetRoot + "lua";
+    public static string targetLuaPath = PATH_LUA;
     [SLua.DoNotToLua]
-    public static string targetAssetPath = AssetRoot + "assets";
+    public static string targetAssetPath = PATH_ASSETBUNDLE;
 
     [SLua.DoNotToLua]
     public static string ParsePathWWW(string path) {
@@ -283,17 +283,7 @@ public class GlobalPath {
 
     [SLua.DoNotToLua]
     public static bool CheckDataGamePath() {
-        if (Application.isEditor) {
-            return File.Exists(PATH_GAME_DATA_ROOT);
-        }
-        else {
-            if (Application.platform == RuntimePlatform.WindowsPlayer) {
-                return File.Exists(PATH_GAME_DATA_STREAMING);
-            }
-            else {
-                return File.Exists(PATH_GAME_DATA_ROOT);
-            }
-        }
+        return File.Exists(PATH_GAME_DATA_ROOT);
     }
 
     public static bool Normcase(string path) {

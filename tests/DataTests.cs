@@ -9,16 +9,16 @@ public class DataTests
 	public void GameDataSavesToItsFileAndALocalFileWins()
 	{
 		TestRoot.Fresh();
-		File.Delete(GlobalPath.PATH_GAME_DATA_ROOT);
 		GameData data = GameData.getInstance();
 		data.Init(null);
 		Assert.Equal("1", data.GetSourceValue(GameData.key_bigVersion));
 		data.Save("key", 5);
+		data.Init(null);
 		Assert.Equal("5", data.GetLocalValue("key"));
-		Assert.Contains("\"key\":5", File.ReadAllText(GlobalPath.PATH_GAME_DATA_STREAMING));
+		Assert.Contains("\"key\":5", File.ReadAllText(GlobalPath.PATH_GAME_DATA_ROOT));
 		data.Delete("key");
 		Assert.Null(data.GetLocalValue("key"));
-		Assert.DoesNotContain("\"key\"", File.ReadAllText(GlobalPath.PATH_GAME_DATA_STREAMING));
+		Assert.DoesNotContain("\"key\"", File.ReadAllText(GlobalPath.PATH_GAME_DATA_ROOT));
 
 		File.WriteAllText(GlobalPath.PATH_GAME_DATA_ROOT, "{\"bigVersion\":\"2\"}");
 		data.Init(null);

@@ -40,6 +40,7 @@ public class NetworkTests : IDisposable
 				Directory.Delete(dir, true);
 		}
 		Directory.CreateDirectory(GlobalPath.PATH_ASSETBUNDLE);
+		Directory.CreateDirectory(GlobalPath.PATH_LUA);
 		File.Delete(GlobalPath.PATH_LUA + "patch.zip");
 	}
 
@@ -117,6 +118,23 @@ public class NetworkTests : IDisposable
 		CMainwork.getInstance().CheckHotfix();
 		Assert.True(Until(() => log.Count(line => line == "CMainwork.InitGameReal") == 2));
 		Assert.Equal(before, Requests("/data/subpver/"));
+	}
+
+	[Fact]
+	public void AnOlderLocalBigVersionWipesTheLuaAndAssetsFoldersUnderTheRoot()
+	{
+		string beside = TestRoot.Fresh() + "lua";
+		Directory.CreateDirectory(beside);
+		Directory.CreateDirectory(GlobalPath.PATH_LUA + "stale");
+		Directory.CreateDirectory(GlobalPath.PATH_ASSETBUNDLE);
+		File.WriteAllText(GlobalPath.PATH_LUA + "stale/old.lua", "");
+		File.WriteAllText(GlobalPath.PATH_ASSETBUNDLE + "old.ab", "");
+		Start(RuntimePlatform.LinuxPlayer, "packgeType", "4", "bigVersion", "0");
+		bool kept = Directory.Exists(beside);
+		Directory.Delete(beside, true);
+		Assert.True(kept);
+		Assert.False(File.Exists(GlobalPath.PATH_LUA + "stale/old.lua") || File.Exists(GlobalPath.PATH_ASSETBUNDLE + "old.ab"));
+		Assert.Equal("1", GameData.getInstance().GetLocalValue(GameData.key_bigVersion));
 	}
 
 	static string Obfuscated(string json)

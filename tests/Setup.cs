@@ -10,11 +10,12 @@ static class TestRoot
 	// One root folder for the engine's paths a test run: GlobalPath reads them once.
 	static readonly string root = Path.Combine(Path.GetTempPath(), "gametest", Path.GetRandomFileName());
 
-	// A clean engine: no objects, time 0, the platform of a plain player.
+	// A clean engine: no objects, time 0, the platform of a plain player, no saved game data.
 	public static string Fresh()
 	{
 		Host.platform = RuntimePlatform.LinuxPlayer;
 		Host.Reset(root);
+		File.Delete(GlobalPath.PATH_GAME_DATA_ROOT);
 		return root;
 	}
 
