@@ -105,11 +105,12 @@ public class CLuaManager
     }
 
     /// <summary>
-    /// Sends an event to the Lua function named by the event id, with arg as its one argument.
+    /// Sends an event to the Lua function named by the event id: an object[] arg is its argument
+    /// list, any other arg (null too) its one argument.
     /// </summary>
     public object callLuaFunc(string eventId, object arg)
     {
-        return callFunction(eventId, new object[] { arg });
+        return callFunction(eventId, arg as object[] ?? new object[] { arg });
     }
 
     public object callFunctionByName(string name)

@@ -361,6 +361,7 @@ public class CSceneManager : MonoBehaviour
     public bool IsLoading { get { return m_isLoading; } }
 
     public Scene scene;
+    private string m_sceneName;
 
     public void loadSceneAsync(string assetName, LuaFunction luaFun, bool isSingle = false)
     {
@@ -381,6 +382,7 @@ public class CSceneManager : MonoBehaviour
     private void loadSceneAsyncCB(string assetName, UnityEngine.Object obj, System.Object param)
     {
         m_sceneBundle = obj is AssetBundle ? (AssetBundle)obj : null;
+        m_sceneName = assetName;
 
         m_asyncOper = m_isSingle ? SceneManager.LoadSceneAsync(assetName) : SceneManager.LoadSceneAsync(assetName, LoadSceneMode.Additive);
 
@@ -450,6 +452,7 @@ public class CSceneManager : MonoBehaviour
         m_loadFinishFunc = luaFun;
 
         // Loads directly by scene name with no bundle, so onSceReady finds no bundle to unload.
+        m_sceneName = sceName;
         m_asyncOper = SceneManager.LoadSceneAsync(sceName, LoadSceneMode.Single);
 
         if (m_asyncOper != null)
@@ -522,6 +525,7 @@ public class CSceneManager : MonoBehaviour
 
         m_isSingle = false;
         m_asyncOper = null;
+        scene = SceneManager.GetSceneByName(m_sceneName);
 
         m_isLoading = false;
 

@@ -33,7 +33,7 @@ public class CSendPosEvent : MonoBehaviour
     {
         if (triggerByThis && isClickPos)
         {
-            // Lua receives the same reused array each time, holding the position then targetKey.
+            // Lua receives the position then targetKey as its arguments.
             param[0] = mClickPos;
             param[1] = targetKey;
             CLuaManager.getInstance().callLuaFunc(eventID, param);

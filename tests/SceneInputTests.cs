@@ -502,11 +502,11 @@ public class SceneInputTests
 	}
 
 	[Fact]
-	public void GridIsTheDrawerOnMapAndOthersAreRemoved()
+	public void GridIsTheDrawerOnMapOfTheLoadedSceneAndOthersAreRemoved()
 	{
-		TestRoot.Fresh();
-		Boot.CreateMain();
-		CSceneManager.getInstance().scene = SceneManager.GetActiveScene();
+		TestRoot.StartGame();
+		CSceneManager.getInstance().loadSceneAsync("sce_map", null, true);
+		TestRoot.Frames(2);
 		SceneGridDrawer stray = new GameObject("old_map").AddComponent<SceneGridDrawer>();
 		GameObject map = new GameObject("map");
 		SceneGridDrawer grid = SceneGridDrawer.GetInstance();
@@ -575,5 +575,14 @@ public class SceneInputTests
 		TestRoot.Frames(2);
 		Assert.False(InputMotion.IsClick0);
 		Assert.Equal(1L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.maps"));
+
+		// A press on a picked avatar selects it.
+		Lua("function AVATAR_SELECT(uid) selected = uid end");
+		COnClick.getInstance().SetClickAvatar(7);
+		Host.mouseButtons[0] = true;
+		TestRoot.Frames(1);
+		Host.mouseButtons[0] = false;
+		TestRoot.Frames(2);
+		Assert.Equal(7L, Lua("return selected"));
 	}
 }

@@ -110,8 +110,9 @@ public class UiWidgetTests
 	public void PositionEventsCarryWhereThePressWas()
 	{
 		Start();
+		Lua("function pos_ev(p, key) ev[#ev + 1] = p ev[#ev + 1] = key end");
 		CSendPosEvent pos = Add<CSendPosEvent>("pos");
-		pos.eventID = "ui_ev";
+		pos.eventID = "pos_ev";
 		pos.targetKey = "map";
 		UILabel label = Add<UILabel>("link");
 		label.text = "[url=item1]sword[/url]";
@@ -127,9 +128,9 @@ public class UiWidgetTests
 		pos.SendMessage("OnClick");
 		label.SendMessage("OnClick");
 		List<object> sent = Sent();
-		Assert.Equal(new object[] { new Vector3(300, 200, 0), "map" }, (object[])sent[0]);
-		Assert.Equal("item1,300,200,0", ((CMonUIManager.TEventData)sent[1]).m_strTargetKey);
-		Assert.Equal(2, sent.Count);
+		Assert.Equal(new object[] { new Vector3(300, 200, 0), "map" }, sent.Take(2));
+		Assert.Equal("item1,300,200,0", ((CMonUIManager.TEventData)sent[2]).m_strTargetKey);
+		Assert.Equal(3, sent.Count);
 	}
 
 	[Fact]
