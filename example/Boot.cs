@@ -35,7 +35,8 @@ public static class Boot
 		uiCamera.transform.SetParent(uiRoot.transform, false);
 		new GameObject("Camera_Front", typeof(Camera)).transform.SetParent(uiRoot.transform, false);
 		new GameObject("Camera_Blood_Huanjing", typeof(Camera)).transform.SetParent(uiRoot.transform, false);
-		foreach (string name in new[] { "Container_Game", "Container_Main", "Container_Alert", "Container_Float", "Container_Mask" })
+		new GameObject("Container_Game", typeof(UIPanel)).transform.SetParent(uiRoot.transform, false); // the head UI's panels sit above it
+		foreach (string name in new[] { "Container_Main", "Container_Alert", "Container_Float", "Container_Mask" })
 		{
 			new GameObject(name).transform.SetParent(uiRoot.transform, false);
 		}

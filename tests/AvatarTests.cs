@@ -126,6 +126,23 @@ public class AvatarTests
 	}
 
 	[Fact]
+	public void HeadUiGoesIntoAPanelAboveTheGamePanelOfTheStartsScene()
+	{
+		CAvatarManager m = Start();
+		Player(m);
+		AvatarInfoUI ui = AvatarInfoUI.getInstance();
+		GameObject clone = new GameObject("ui_AvaHead");
+		new GameObject("ui_icon", typeof(UISprite)).transform.SetParent(clone.transform, false);
+		ui.AddHeadUIClone(clone);
+		ui.offsetPanelDepth = 3;
+		CCamera.getInstance().uiGame.GetComponent<UIPanel>().depth = 2;
+		ui.AddHeadUI(1);
+		Transform panel = ui.GetHeadUI(1).transform.parent;
+		Assert.Equal(("HeadPanel_0", 5), (panel.name, panel.GetComponent<UIPanel>().depth));
+		Assert.Same(CCamera.getInstance().uiGame.transform, panel.parent);
+	}
+
+	[Fact]
 	public void MovesComeInHundredthsAndEndOnTheGridCell()
 	{
 		CAvatarManager m = Start();

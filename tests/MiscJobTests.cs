@@ -87,10 +87,6 @@ public class MiscJobTests
 	{
 		TestRoot.Fresh();
 		Host.platform = platform;
-		string dir = Path.Combine(Application.dataPath, "Code/SystemCode/thirdparty/SceneTest");
-		Directory.CreateDirectory(dir);
-		File.WriteAllText(dir + "/CameraConfig.json", "{\"广角角度\":40,\"相机最近视野\":0.5,\"相机最远视野\":300,\"相机距离左右\":0,\"相机距离前后\":1,\"相机角度水平\":0,"
-			+ "\"相机角度垂直\":30,\"相机自动滑动的速度\":3,\"最小距离\":2,\"最大距离\":9,\"最小旋转角度\":-10,\"最大旋转角度\":60}");
 		var role = new GameObject("scene").AddComponent<SceneTest>();
 		TestRoot.Frames(3);
 		Assert.Equal(2.68f, role.transform.position.y);

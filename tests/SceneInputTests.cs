@@ -384,6 +384,8 @@ public class SceneInputTests
 		sounds.playSound("wav_2_hit");
 		Assert.True(hit.gameObject.activeSelf && hit.audioSource.isPlaying);
 		sounds.stopSound("wav_2_hit");
+		sounds.PlaySoundByResource("wav_1_bg");
+		Assert.True(sounds.getSound("wav_1_bg").audioSource.isPlaying);
 		sounds.soundOff = true;
 		sounds.playSound("wav_2_hit");
 		Assert.False(hit.audioSource.isPlaying);

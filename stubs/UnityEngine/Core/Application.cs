@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Application (+RuntimePlatform, NetworkReachability): platform, paths under the run's root folder, log callbacks, Quit.
+// Stand-in for UnityEngine.Application (+RuntimePlatform, NetworkReachability): platform, paths under the run's root folder (the data folder holding what the build ships in its Assets folder, as a player's does), log callbacks, Quit.
 using System;
 using System.IO;
 using System.Threading;
@@ -48,6 +48,14 @@ namespace UnityEngine
 			streaming = Path.Combine(root, "StreamingAssets");
 			persistent = Path.Combine(root, "persistent");
 			foreach (var d in new[] { data, streaming, persistent }) Directory.CreateDirectory(d);
+			string shipped = Path.Combine(AppContext.BaseDirectory, "Assets");
+			if (Directory.Exists(shipped) && Path.GetFullPath(shipped) != Path.GetFullPath(data))
+				foreach (var f in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
+				{
+					string to = Path.Combine(data, Path.GetRelativePath(shipped, f));
+					Directory.CreateDirectory(Path.GetDirectoryName(to));
+					File.Copy(f, to, true);
+				}
 		}
 		internal static void Raise(string condition, string stackTrace, LogType type)
 		{
