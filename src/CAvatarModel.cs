@@ -122,6 +122,12 @@ public class CAvatarModel : MonoBehaviour
     /// </summary>
     public void Play(string aniName, EVENT_ELEMENT onEnd)
     {
+        EVENT_ELEMENT onPrevious = m_onPlayEnd;
+        m_onPlayEnd = null;
+        if (onPrevious != null)
+        {
+            onPrevious(this);
+        }
         m_aniName = aniName;
         m_onPlayEnd = onEnd;
         PlayCurrent();

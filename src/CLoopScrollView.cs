@@ -363,11 +363,8 @@ public class CLoopScrollView : MonoBehaviour
     //向物品回收队列中加入
     void PutItemToLoop(CLoopItemObject item)
     {
-        // dataIndex is set to -1 before OnItemRecycle runs, so the callback always receives -1
-        // rather than the item's old index.
         item.Delete();
 
-        item.dataIndex = -1;
         item.widget.transform.parent = poolParent;
 
         itemLoop.Enqueue(item);
@@ -375,6 +372,7 @@ public class CLoopScrollView : MonoBehaviour
         {
             OnItemRecycle(item.dataIndex, item.widget.transform);
         }
+        item.dataIndex = -1;
     }
 
     //清空滚动列表

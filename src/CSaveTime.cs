@@ -14,14 +14,13 @@ public class CSaveTime : MonoBehaviour
         if (!isTrigger)
             return;
 
-        // Sends once when time reaches zero; on the next frame isSend resets and time keeps
-        // falling, so the event alternates frames.
+        // Sends once when time reaches zero; a new time counts down again.
         if (!isSend && time <= 0)
         {
             isSend = true;
             CMonUIManager.getInstance().sendEvent(eventID, gameObject, targetKey, gameObject.name);
         }
-        else
+        else if (time > 0)
         {
             isSend = false;
 

@@ -65,8 +65,8 @@ public class FlashChannalAPI : PCChannalBase
             Debug.Log("FlashChannalAPI Init " + (args[i].StartsWith("--token") ? args[i].Split('=')[0] + "=***" : args[i]));
         }
 
-        // Any argument at all creates loginInfo; fields whose flag is absent stay null.
-        if (args.Length != 0)
+        // Any argument after the program's path creates loginInfo; fields whose flag is absent stay null.
+        if (args.Length > 1)
         {
             //初始化登录信息
             loginInfo = new LoginInfo();
@@ -222,7 +222,7 @@ public class FlashChannalAPI : PCChannalBase
                 serverID, 
                 loginInfo.uid, 
                 money, 
-                Uri.EscapeDataString(serverName), 
+                Uri.EscapeDataString(productName), 
                 Uri.EscapeDataString(ext), 
                 loginInfo.callback_info, 
                 sign);

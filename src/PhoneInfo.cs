@@ -16,10 +16,24 @@ public abstract class PhoneInfo
 
     public static PhoneInfo Instance{
         get{
-            // Created on first read and kept afterwards. This getter always builds
-            // PhoneInfoWindows, whatever the platform.
+            // Created on first read, for the platform, and kept afterwards.
             if(_instance==null){
-                _instance = new PhoneInfoWindows();
+                switch (Application.platform)
+                {
+                    case RuntimePlatform.Android:
+                        _instance = new PhoneInfoAndroid();
+                        break;
+                    case RuntimePlatform.IPhonePlayer:
+                        _instance = new PhoneInfoIOS();
+                        break;
+                    case RuntimePlatform.WindowsPlayer:
+                    case RuntimePlatform.WindowsEditor:
+                        _instance = new PhoneInfoWindows();
+                        break;
+                    default:
+                        _instance = new PhoneInfoDefault();
+                        break;
+                }
             }
             return _instance;
         }

@@ -4,8 +4,7 @@ using System.Net;
 using SLua;
 
 /// <summary>
-/// The class PhoneInfo.Instance returns. It reports fixed placeholder values and logs each value
-/// before returning it.
+/// Windows readings: fixed placeholder values, each logged before it is returned.
 /// </summary>
 [SLua.CustomLuaClass]
 public class PhoneInfoWindows : PhoneInfo

@@ -180,6 +180,7 @@ public class TimeManager : SingletonMono<TimeManager> {
 		if (startTime < Time.realtimeSinceStartup) {
 			if (fixTime) {
 				callback(args);
+				if (runCnt > 0 && --runCnt == 0) return 0;
 				startTime = Time.realtimeSinceStartup;
 			}else {
 				DB.LogWarning("schedule time should big than Time.realtimeSinceStartup");

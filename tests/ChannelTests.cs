@@ -48,8 +48,12 @@ public class ChannelTests : IDisposable
 	{
 		List<string> log = TestRoot.StartGame();
 		CLuaManager.getInstance().m_LuaState.doString("sdk_action = {ReplaceBadWordBackFlash = function(t) got = t.resultID .. ' ' .. t.success .. ' ' .. t.content end}");
-		Args("flj", "--source=7", "--tokenLogin=TL", "--token=T", "--fcext=F");
+		Args("flj");
 		FlashChannalAPI flash = FlashChannalAPI.GetInstance();
+		flash.StartUp();
+		Assert.Null(flash.loginInfo);
+		Assert.Contains("MessageBox 温馨提示: 登陆信息错误", log);
+		Args("flj", "--source=7", "--tokenLogin=TL", "--token=T", "--fcext=F");
 		flash.StartUp();
 		Assert.Equal(("7", "TL", "T", "F"), (flash.loginInfo.source, flash.loginInfo.tokenLogin, flash.loginInfo.token, flash.loginInfo.fcext));
 		Assert.Contains("FlashChannalAPI Init --tokenLogin=***", log);
@@ -87,7 +91,7 @@ public class ChannelTests : IDisposable
 
 			flash.Pay("6 0 Gem S1 5 12 7 3");
 			Assert.True(Until(() => log.Exists(line => line.StartsWith("Win32Exception"))));
-			Assert.Contains("Pay web :https://game.flash.cn/order/qrcode?gkey=g&server_id=12&uid=u1&money=6&product_name=S1&ext=7%7C3%7CGem%7C12%7C5%7C6&callback_info=cb&sign=SIGN", log);
+			Assert.Contains("Pay web :https://game.flash.cn/order/qrcode?gkey=g&server_id=12&uid=u1&money=6&product_name=Gem&ext=7%7C3%7CGem%7C12%7C5%7C6&callback_info=cb&sign=SIGN", log);
 		}
 	}
 

@@ -85,11 +85,13 @@ public class DataTests
 		var calls = new List<object>();
 		TimeManager.RunAfterFrame(2, args => calls.Add("frame"));
 		int every = TimeManager.RunTimeEvery(0.5f, args => calls.Add(args), "tick");
-		Assert.Equal(new object[] { "tick" }, calls);
+		Assert.Equal(0, TimeManager.RunAfterTime(-1, args => calls.Add("past"), null));
+		Assert.Equal(new object[] { "tick", "past" }, calls);
 		TestRoot.Frames(1);
 		Assert.DoesNotContain("frame", calls);
 		TestRoot.Frames(44);
 		Assert.Single(calls, "frame");
+		Assert.Single(calls, "past");
 		Assert.Equal(3, calls.FindAll(c => (string)c == "tick").Count);
 		Assert.True(TimeManager.RemoveSchedule(every));
 		TestRoot.Frames(30);

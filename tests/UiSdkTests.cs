@@ -247,9 +247,15 @@ public class UiSdkTests
 	}
 
 	[Fact]
-	public void DeviceIdIsTheHashOfTheDeviceAndAGeneratedIdIsKept()
+	public void DeviceInfoIsThePlatformsItsIdTheHashOfTheDeviceAndAGeneratedIdIsKept()
 	{
 		TestRoot.StartGame();
+		Host.platform = RuntimePlatform.Android;
+		Forget<PhoneInfo>("_instance");
+		Assert.IsType<PhoneInfoAndroid>(PhoneInfo.Instance);
+		Host.platform = RuntimePlatform.LinuxPlayer;
+		Forget<PhoneInfo>("_instance");
+		Assert.IsType<PhoneInfoDefault>(PhoneInfo.Instance);
 		string fields = string.Join("_", SystemInfo.deviceUniqueIdentifier, SystemInfo.deviceModel, SystemInfo.deviceName, SystemInfo.processorType, SystemInfo.systemMemorySize);
 		Assert.Equal(Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(fields))).ToLowerInvariant(), PhoneInfo.Instance.GetDeviceID());
 

@@ -69,6 +69,11 @@ public class UiWidgetTests
 		Assert.Equal("bag list 3:4 0:0 npc_3", Keys());
 		TestRoot.Frames(1);
 		Assert.Equal("bag list 3:4 0:0 npc_3 up", Keys());
+		TestRoot.Frames(4);
+		Assert.Equal("bag list 3:4 0:0 npc_3 up", Keys());
+		timer.time = 0.05f;
+		TestRoot.Frames(3);
+		Assert.Equal("bag list 3:4 0:0 npc_3 up up", Keys());
 	}
 
 	[Theory]
@@ -150,12 +155,13 @@ public class UiWidgetTests
 		list.maxRowNum = 4;
 		list.eventID = "ui_ev";
 		go.SetActive(true);
-		var inits = new List<int>();
-		list.Init(6, (i, t) => inits.Add(i), null);
+		List<int> inits = new List<int>(), recycled = new List<int>();
+		list.Init(6, (i, t) => inits.Add(i), (i, t) => recycled.Add(i));
 		Assert.Equal(-150f, list.itemsList[3].widget.transform.localPosition.y);
 		list.GotoIndex(3, 6);
 		TestRoot.Frames(2);
 		Assert.Equal(new[] { 1, 2, 3, 4, 3, 2, 1 }, inits);
+		Assert.Equal(new[] { 1, 2, 3, 4 }, recycled);
 		Assert.Equal("2 3 4 2 3 1", Keys());
 		Assert.Equal(new[] { "item1:100", "item2:50", "item3:0" }, list.itemsList.Select(o => o.widget.name + ":" + o.widget.transform.localPosition.y));
 		Assert.Equal(list.scrollView, list.itemsList[0].widget.GetComponent<UIDragScrollView>().scrollView);
@@ -479,6 +485,20 @@ public class UiWidgetTests
 		UICamera.hoveredObject = rotate.gameObject;
 		item.SendMessage("OnDragEnd");
 		Assert.Equal(" model", Keys());
+	}
+
+	// Job 62: CAvatarModel, the UI's 3-D model: a Play's end callback also fires when another Play starts.
+	[Fact]
+	public void ANewPlayEndsTheModelsPendingPlay()
+	{
+		Start();
+		CAvatarModel model = Add<CAvatarModel>("model");
+		var ended = new List<string>();
+		model.Play("idle", m => ended.Add("idle"));
+		model.Play("run", m => ended.Add("run"));
+		Assert.Equal(new[] { "idle" }, ended);
+		model.aniName = "walk";
+		Assert.Equal(new[] { "idle", "run" }, ended);
 	}
 
 	[Fact]
