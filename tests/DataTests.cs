@@ -9,16 +9,16 @@ public class DataTests
 	public void GameDataSavesToItsFileAndALocalFileWins()
 	{
 		TestRoot.Fresh();
-		File.Delete(GlobalPath.PATH_GAME_DATA_ROOT);
 		GameData data = GameData.getInstance();
 		data.Init(null);
 		Assert.Equal("1", data.GetSourceValue(GameData.key_bigVersion));
 		data.Save("key", 5);
+		data.Init(null);
 		Assert.Equal("5", data.GetLocalValue("key"));
-		Assert.Contains("\"key\":5", File.ReadAllText(GlobalPath.PATH_GAME_DATA_STREAMING));
+		Assert.Contains("\"key\":5", File.ReadAllText(GlobalPath.PATH_GAME_DATA_ROOT));
 		data.Delete("key");
 		Assert.Null(data.GetLocalValue("key"));
-		Assert.DoesNotContain("\"key\"", File.ReadAllText(GlobalPath.PATH_GAME_DATA_STREAMING));
+		Assert.DoesNotContain("\"key\"", File.ReadAllText(GlobalPath.PATH_GAME_DATA_ROOT));
 
 		File.WriteAllText(GlobalPath.PATH_GAME_DATA_ROOT, "{\"bigVersion\":\"2\"}");
 		data.Init(null);
@@ -85,11 +85,13 @@ public class DataTests
 		var calls = new List<object>();
 		TimeManager.RunAfterFrame(2, args => calls.Add("frame"));
 		int every = TimeManager.RunTimeEvery(0.5f, args => calls.Add(args), "tick");
-		Assert.Equal(new object[] { "tick" }, calls);
+		Assert.Equal(0, TimeManager.RunAfterTime(-1, args => calls.Add("past"), null));
+		Assert.Equal(new object[] { "tick", "past" }, calls);
 		TestRoot.Frames(1);
 		Assert.DoesNotContain("frame", calls);
 		TestRoot.Frames(44);
 		Assert.Single(calls, "frame");
+		Assert.Single(calls, "past");
 		Assert.Equal(3, calls.FindAll(c => (string)c == "tick").Count);
 		Assert.True(TimeManager.RemoveSchedule(every));
 		TestRoot.Frames(30);

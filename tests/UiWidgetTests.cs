@@ -69,6 +69,11 @@ public class UiWidgetTests
 		Assert.Equal("bag list 3:4 0:0 npc_3", Keys());
 		TestRoot.Frames(1);
 		Assert.Equal("bag list 3:4 0:0 npc_3 up", Keys());
+		TestRoot.Frames(4);
+		Assert.Equal("bag list 3:4 0:0 npc_3 up", Keys());
+		timer.time = 0.05f;
+		TestRoot.Frames(3);
+		Assert.Equal("bag list 3:4 0:0 npc_3 up up", Keys());
 	}
 
 	[Theory]
@@ -110,8 +115,9 @@ public class UiWidgetTests
 	public void PositionEventsCarryWhereThePressWas()
 	{
 		Start();
+		Lua("function pos_ev(p, key) ev[#ev + 1] = p ev[#ev + 1] = key end");
 		CSendPosEvent pos = Add<CSendPosEvent>("pos");
-		pos.eventID = "ui_ev";
+		pos.eventID = "pos_ev";
 		pos.targetKey = "map";
 		UILabel label = Add<UILabel>("link");
 		label.text = "[url=item1]sword[/url]";
@@ -127,9 +133,9 @@ public class UiWidgetTests
 		pos.SendMessage("OnClick");
 		label.SendMessage("OnClick");
 		List<object> sent = Sent();
-		Assert.Equal(new object[] { new Vector3(300, 200, 0), "map" }, (object[])sent[0]);
-		Assert.Equal("item1,300,200,0", ((CMonUIManager.TEventData)sent[1]).m_strTargetKey);
-		Assert.Equal(2, sent.Count);
+		Assert.Equal(new object[] { new Vector3(300, 200, 0), "map" }, sent.Take(2));
+		Assert.Equal("item1,300,200,0", ((CMonUIManager.TEventData)sent[2]).m_strTargetKey);
+		Assert.Equal(3, sent.Count);
 	}
 
 	// A loop list under parent, of rows 50 high, 4 of them at most; its events go to ui_ev.
@@ -157,12 +163,13 @@ public class UiWidgetTests
 	{
 		Start();
 		CLoopScrollView list = LoopList(null);
-		var inits = new List<int>();
-		list.Init(6, (i, t) => inits.Add(i), null);
+		List<int> inits = new List<int>(), recycled = new List<int>();
+		list.Init(6, (i, t) => inits.Add(i), (i, t) => recycled.Add(i));
 		Assert.Equal(-150f, list.itemsList[3].widget.transform.localPosition.y);
 		list.GotoIndex(3, 6);
 		TestRoot.Frames(2);
 		Assert.Equal(new[] { 1, 2, 3, 4, 3, 2, 1 }, inits);
+		Assert.Equal(new[] { 1, 2, 3, 4 }, recycled);
 		Assert.Equal("2 3 4 2 3 1", Keys());
 		Assert.Equal(new[] { "item1:100", "item2:50", "item3:0" }, list.itemsList.Select(o => o.widget.name + ":" + o.widget.transform.localPosition.y));
 		Assert.Equal(list.scrollView, list.itemsList[0].widget.GetComponent<UIDragScrollView>().scrollView);
@@ -508,6 +515,20 @@ public class UiWidgetTests
 		UICamera.hoveredObject = rotate.gameObject;
 		item.SendMessage("OnDragEnd");
 		Assert.Equal(" model", Keys());
+	}
+
+	// Job 62: CAvatarModel, the UI's 3-D model: a Play's end callback also fires when another Play starts.
+	[Fact]
+	public void ANewPlayEndsTheModelsPendingPlay()
+	{
+		Start();
+		CAvatarModel model = Add<CAvatarModel>("model");
+		var ended = new List<string>();
+		model.Play("idle", m => ended.Add("idle"));
+		model.Play("run", m => ended.Add("run"));
+		Assert.Equal(new[] { "idle" }, ended);
+		model.aniName = "walk";
+		Assert.Equal(new[] { "idle", "run" }, ended);
 	}
 
 	[Fact]
