@@ -96,6 +96,13 @@ public class MiscJobTests
 		Assert.Same(role.transform, rpg.target);
 		Assert.Equal(9, rpg.distance);
 		Assert.False(rpg.stayBehindTarget);
+		// Job 43: a held W walks the role the way the camera looks, half a unit a frame.
+		Vector3 start = role.transform.position, ahead = cam.transform.forward;
+		Host.keys.Add(KeyCode.W);
+		TestRoot.Frames(4);
+		Vector3 walked = role.transform.position - start;
+		Assert.Equal(2f * new Vector2(ahead.x, ahead.z).magnitude, new Vector2(walked.x, walked.z).magnitude, 1);
+		Assert.True(Vector3.Dot(walked, ahead) > 0);
 	}
 
 	[Theory]

@@ -604,6 +604,9 @@ public class SceneInputTests
 		CamCtrl.getInstance().enabled = false;
 		COnClick.getInstance().SetActive(true);
 		CLuaManager.getInstance().m_LuaState.doString("ava_move = {drags = 0, maps = 0} function ava_move.ClickDelta(d) ava_move.drags = ava_move.drags + 1 end function ava_move.ClickMap(d) ava_move.maps = ava_move.maps + 1 end");
+		GameObject floor = new GameObject("floor", typeof(BoxCollider)) { layer = LayerMask.NameToLayer("Map") };
+		floor.transform.localScale = new Vector3(1000, 1, 1000);
+		floor.transform.position = new Vector3(0, -0.5f, 0);
 		Host.mousePosition = new Vector3(300, 200, 0);
 		Host.mouseButtons[0] = true;
 		TestRoot.Frames(2);
@@ -611,6 +614,8 @@ public class SceneInputTests
 		TestRoot.Frames(2);
 		Assert.Equal(3L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.drags"));
 		Assert.Equal(1L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.maps"));
+		Ray tap = CCamera.getInstance().GetComponent<Camera>().ScreenPointToRay(new Vector3(300, 200, 0));
+		Assert.Equal(tap.origin + tap.direction * (tap.origin.y / -tap.direction.y), ((Dictionary<string, object>)typeof(COnClick).GetField("m_data", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))["pointClick"]);
 
 		Host.mouseButtons[0] = true;
 		TestRoot.Frames(9);
