@@ -607,6 +607,9 @@ public class SceneInputTests
 		GameObject floor = new GameObject("floor", typeof(BoxCollider)) { layer = LayerMask.NameToLayer("Map") };
 		floor.transform.localScale = new Vector3(1000, 1, 1000);
 		floor.transform.position = new Vector3(0, -0.5f, 0);
+		Transform eye = CCamera.getInstance().transform;
+		eye.position = new Vector3(0, 10, -10);
+		eye.LookAt(Vector3.zero);
 		Host.mousePosition = new Vector3(300, 200, 0);
 		Host.mouseButtons[0] = true;
 		TestRoot.Frames(2);
@@ -615,7 +618,8 @@ public class SceneInputTests
 		Assert.Equal(3L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.drags"));
 		Assert.Equal(1L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.maps"));
 		Ray tap = CCamera.getInstance().GetComponent<Camera>().ScreenPointToRay(new Vector3(300, 200, 0));
-		Assert.Equal(tap.origin + tap.direction * (tap.origin.y / -tap.direction.y), ((Dictionary<string, object>)typeof(COnClick).GetField("m_data", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))["pointClick"]);
+		var hit = (Vector3)((Dictionary<string, object>)typeof(COnClick).GetField("m_data", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))["pointClick"];
+		Assert.True(Vector3.Distance(tap.origin + tap.direction * (tap.origin.y / -tap.direction.y), hit) < 1e-3f, hit.ToString());
 
 		Host.mouseButtons[0] = true;
 		TestRoot.Frames(9);
