@@ -57,7 +57,7 @@ print('[lua] hotfix main', dist)");
 		int enums = list.Count(reg => types.TryGetValue(reg.Method.DeclaringType.Name.Substring(4), out Type t) && t.IsEnum);
 		var svr = new LuaSvr();
 		svr.init(null, null);
-		// Every other entry leaves one class table, each under a name of its own.
+		// Every other entry, and each of the engine's parent chain, leaves one class table, each under a name of its own.
 		object classes = svr.luaState.doString(@"
 local seen, n = {}, 0
 for _, c in pairs(debug.getregistry()) do
@@ -68,7 +68,7 @@ for _, c in pairs(debug.getregistry()) do
 	end
 end
 return n");
-		Assert.Equal((long)(list.Length - enums), classes);
+		Assert.Equal((long)(list.Length - enums + BindUnity.GetBindList().Length), classes);
 	}
 
 	[Fact]
