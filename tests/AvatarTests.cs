@@ -140,6 +140,15 @@ public class AvatarTests
 		Transform panel = ui.GetHeadUI(1).transform.parent;
 		Assert.Equal(("HeadPanel_0", 5), (panel.name, panel.GetComponent<UIPanel>().depth));
 		Assert.Same(CCamera.getInstance().uiGame.transform, panel.parent);
+		// Job 40: Lua enables the head UI through the engine's Behaviour, and the player's head then follows it.
+		Vector3 hidden = ui.GetHeadUI(1).transform.localPosition;
+		TestRoot.Frames(1);
+		Assert.Equal(hidden, ui.GetHeadUI(1).transform.localPosition);
+		m.GetMyself().transform.position = new Vector3(3, 0, 3);
+		Assert.Equal(true, Lua("AvatarInfoUI.getInstance().enabled = true return AvatarInfoUI.getInstance().enabled"));
+		TestRoot.Frames(1);
+		Assert.True(ui.enabled);
+		Assert.NotEqual(hidden, ui.GetHeadUI(1).transform.localPosition);
 	}
 
 	[Fact]
@@ -373,6 +382,7 @@ public class AvatarTests
 		CBattleManager b = CBattleManager.getInstance();
 		var curve = (LuaTable)Lua("return {{0, 0}, {1, 1}}");
 		b.initAnimationCurve(curve, curve, curve, curve, curve, curve);
+		b.initAnimationCurve(curve, curve, curve, curve, curve, curve, true);
 		return b;
 	}
 
@@ -397,6 +407,21 @@ public class AvatarTests
 		b.ClearFollowBlood();
 		TestRoot.Frames(10);
 		Assert.Null(Label(b, "-9"));
+	}
+
+	// Job 39: the other world's numbers go under the clone of the view, on the Blood_Huanjing layer, and only there.
+	[Fact]
+	public void HuanjingNumbersLandUnderTheClonedView()
+	{
+		CBattleManager b = Battle();
+		b.onFollowBlood(1, 2, false, 0, 0, 0, "font_a", 20, "-2", 0f, 1f);
+		TestRoot.Frames(2);
+		b.onFollowBlood(1, 2, false, 0, 0, 0, "font_a", 20, "-3", 0f, 1f, true);
+		TestRoot.Frames(2);
+		Assert.NotNull(Label(b, "-2"));
+		UILabel label = b.followContentHJ.GetComponentsInChildren<UILabel>(true).FirstOrDefault(l => l.text == "-3");
+		Assert.Equal(LayerMask.NameToLayer("Blood_Huanjing"), label.gameObject.layer);
+		Assert.Null(Label(b, "-3"));
 	}
 
 	[Fact]

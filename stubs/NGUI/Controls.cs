@@ -18,7 +18,7 @@ public class UIButton : UIButtonColor
 public class UIProgressBar : UIWidgetContainer
 {
 	public List<EventDelegate> onChange = new List<EventDelegate>();
-	float mValue = 1f;
+	[SerializeField] float mValue = 1f;
 	public float value { get { return mValue; } set { Set(value, true); } }
 	public void Set(float value, bool notify = true) // fork: notify picks whether onChange runs
 	{
@@ -40,7 +40,7 @@ public class UIToggle : UIWidgetContainer
 {
 	public static UIToggle current;
 	public List<EventDelegate> onChange = new List<EventDelegate>();
-	bool mValue;
+	[SerializeField] bool mValue;
 	public bool value
 	{
 		get { return mValue; }
@@ -61,7 +61,7 @@ public class UIPopupList : UIWidgetContainer
 	public static UIPopupList current;
 	public List<string> items = new List<string>();
 	public List<EventDelegate> onChange = new List<EventDelegate>();
-	string mSelectedItem;
+	[SerializeField] string mSelectedItem;
 	public string value
 	{
 		get { return mSelectedItem; }

@@ -14,11 +14,11 @@ public abstract class UIRect : MonoBehaviour
 
 public class UIWidget : UIRect
 {
-	Color mColor = Color.white;
+	[SerializeField] Color mColor = Color.white;
 	public virtual Color color { get { return mColor; } set { mColor = value; } }
 	public int depth;
-	int mWidth = 100, mHeight = 100;
-	bool mAutoResize;
+	[SerializeField] int mWidth = 100, mHeight = 100;
+	[SerializeField] bool mAutoResize;
 	public delegate void OnRenderCallback(Material mat);
 	public OnRenderCallback onRender;
 	public UIDrawCall drawCall; // set when a panel would draw the widget; none is drawn here
@@ -110,7 +110,7 @@ public class UIPanel : UIRect
 		return Mathf.Max(a.x, b.x) >= r.x - r.z * 0.5f && Mathf.Min(a.x, b.x) <= r.x + r.z * 0.5f
 			&& Mathf.Max(a.y, b.y) >= r.y - r.w * 0.5f && Mathf.Min(a.y, b.y) <= r.y + r.w * 0.5f;
 	}
-	float mAlpha = 1f;
+	[SerializeField] float mAlpha = 1f;
 	public override float alpha { get { return mAlpha; } set { mAlpha = Mathf.Clamp01(value); } }
 }
 

@@ -178,74 +178,74 @@ namespace TMPro
 
 	public abstract class TMP_Text : MaskableGraphic
 	{
-		string m_text = "";
+		[SerializeField] string m_text = "";
 		public string text { get => m_text; set { m_text = value ?? ""; havePropertiesChanged = true; } }
-		public TMP_FontAsset font { get; set; }
-		float m_fontSize = 36;
+		[field: SerializeField] public TMP_FontAsset font { get; set; }
+		[SerializeField] float m_fontSize = 36;
 		public float fontSize { get => m_fontSize; set { m_fontSize = value; havePropertiesChanged = true; } }
-		public float fontSizeMin { get; set; } = 18;
-		public float fontSizeMax { get; set; } = 72;
-		public bool enableAutoSizing { get; set; }
-		public FontStyles fontStyle { get; set; }
-		public FontWeight fontWeight { get; set; } = FontWeight.Regular;
+		[field: SerializeField] public float fontSizeMin { get; set; } = 18;
+		[field: SerializeField] public float fontSizeMax { get; set; } = 72;
+		[field: SerializeField] public bool enableAutoSizing { get; set; }
+		[field: SerializeField] public FontStyles fontStyle { get; set; }
+		[field: SerializeField] public FontWeight fontWeight { get; set; } = FontWeight.Regular;
 		public bool isUsingBold => (fontStyle & FontStyles.Bold) != 0 || fontWeight >= FontWeight.Bold;
 		public float alpha { get => color.a; set { Color c = color; c.a = value; color = c; } }
-		public bool enableVertexGradient { get; set; }
-		public VertexGradient colorGradient { get; set; } = new VertexGradient(Color.white, Color.white, Color.white, Color.white);
-		public TMP_ColorGradient colorGradientPreset { get; set; }
-		public Color32 faceColor { get; set; } = Color.white;
-		public Color32 outlineColor { get; set; } = Color.black;
-		public float outlineWidth { get; set; }
-		public bool overrideColorTags { get; set; }
-		public bool richText { get; set; } = true;
-		public bool tintAllSprites { get; set; }
-		public TMP_SpriteAsset spriteAsset { get; set; }
-		public TMP_StyleSheet styleSheet { get; set; }
-		public TMP_Style textStyle { get; set; }
-		public ITextPreprocessor textPreprocessor { get; set; }
-		public bool isRightToLeftText { get; set; }
-		public Material fontSharedMaterial { get; set; }
-		public Material[] fontSharedMaterials { get; set; }
-		public Material fontMaterial { get; set; }
-		public Material[] fontMaterials { get; set; }
-		public HorizontalAlignmentOptions horizontalAlignment { get; set; } = HorizontalAlignmentOptions.Left;
-		public VerticalAlignmentOptions verticalAlignment { get; set; } = VerticalAlignmentOptions.Top;
+		[field: SerializeField] public bool enableVertexGradient { get; set; }
+		[field: SerializeField] public VertexGradient colorGradient { get; set; } = new VertexGradient(Color.white, Color.white, Color.white, Color.white);
+		[field: SerializeField] public TMP_ColorGradient colorGradientPreset { get; set; }
+		[field: SerializeField] public Color32 faceColor { get; set; } = Color.white;
+		[field: SerializeField] public Color32 outlineColor { get; set; } = Color.black;
+		[field: SerializeField] public float outlineWidth { get; set; }
+		[field: SerializeField] public bool overrideColorTags { get; set; }
+		[field: SerializeField] public bool richText { get; set; } = true;
+		[field: SerializeField] public bool tintAllSprites { get; set; }
+		[field: SerializeField] public TMP_SpriteAsset spriteAsset { get; set; }
+		[field: SerializeField] public TMP_StyleSheet styleSheet { get; set; }
+		[field: SerializeField] public TMP_Style textStyle { get; set; }
+		[field: SerializeField] public ITextPreprocessor textPreprocessor { get; set; }
+		[field: SerializeField] public bool isRightToLeftText { get; set; }
+		[field: SerializeField] public Material fontSharedMaterial { get; set; }
+		[field: SerializeField] public Material[] fontSharedMaterials { get; set; }
+		[field: SerializeField] public Material fontMaterial { get; set; }
+		[field: SerializeField] public Material[] fontMaterials { get; set; }
+		[field: SerializeField] public HorizontalAlignmentOptions horizontalAlignment { get; set; } = HorizontalAlignmentOptions.Left;
+		[field: SerializeField] public VerticalAlignmentOptions verticalAlignment { get; set; } = VerticalAlignmentOptions.Top;
 		public TextAlignmentOptions alignment { get => (TextAlignmentOptions)((int)horizontalAlignment | (int)verticalAlignment); set { horizontalAlignment = (HorizontalAlignmentOptions)((int)value & 0xFF); verticalAlignment = (VerticalAlignmentOptions)((int)value & 0xFF00); } }
-		public float characterSpacing { get; set; }
-		public float wordSpacing { get; set; }
-		public float lineSpacing { get; set; }
-		public float lineSpacingAdjustment { get; set; }
-		public float paragraphSpacing { get; set; }
-		public float characterWidthAdjustment { get; set; }
-		public bool enableWordWrapping { get; set; } = true;
-		public float wordWrappingRatios { get; set; } = 0.4f;
-		public TextOverflowModes overflowMode { get; set; }
-		public TMP_Text linkedTextComponent { get; set; }
-		public bool enableKerning { get; set; } = true;
-		public bool extraPadding { get; set; }
-		public bool parseCtrlCharacters { get; set; } = true;
-		public bool isOverlay { get; set; }
-		public bool isOrthographic { get; set; }
-		public bool enableCulling { get; set; }
-		public bool ignoreVisibility { get; set; }
-		public TextureMappingOptions horizontalMapping { get; set; }
-		public TextureMappingOptions verticalMapping { get; set; }
-		public float mappingUvLineOffset { get; set; }
-		public TextRenderFlags renderMode { get; set; } = TextRenderFlags.Render;
-		public VertexSortingOrder geometrySortingOrder { get; set; }
-		public bool isTextObjectScaleStatic { get; set; }
-		public bool vertexBufferAutoSizeReduction { get; set; }
-		public int firstVisibleCharacter { get; set; }
-		public int maxVisibleCharacters { get; set; } = 99999;
-		public int maxVisibleWords { get; set; } = 99999;
-		public int maxVisibleLines { get; set; } = 99999;
-		public bool useMaxVisibleDescender { get; set; } = true;
-		public int pageToDisplay { get; set; } = 1;
-		public Vector4 margin { get; set; }
-		public bool havePropertiesChanged { get; set; }
-		public bool isUsingLegacyAnimationComponent { get; set; }
-		public bool autoSizeTextContainer { get; set; }
-		public bool isVolumetricText { get; set; }
+		[field: SerializeField] public float characterSpacing { get; set; }
+		[field: SerializeField] public float wordSpacing { get; set; }
+		[field: SerializeField] public float lineSpacing { get; set; }
+		[field: SerializeField] public float lineSpacingAdjustment { get; set; }
+		[field: SerializeField] public float paragraphSpacing { get; set; }
+		[field: SerializeField] public float characterWidthAdjustment { get; set; }
+		[field: SerializeField] public bool enableWordWrapping { get; set; } = true;
+		[field: SerializeField] public float wordWrappingRatios { get; set; } = 0.4f;
+		[field: SerializeField] public TextOverflowModes overflowMode { get; set; }
+		[field: SerializeField] public TMP_Text linkedTextComponent { get; set; }
+		[field: SerializeField] public bool enableKerning { get; set; } = true;
+		[field: SerializeField] public bool extraPadding { get; set; }
+		[field: SerializeField] public bool parseCtrlCharacters { get; set; } = true;
+		[field: SerializeField] public bool isOverlay { get; set; }
+		[field: SerializeField] public bool isOrthographic { get; set; }
+		[field: SerializeField] public bool enableCulling { get; set; }
+		[field: SerializeField] public bool ignoreVisibility { get; set; }
+		[field: SerializeField] public TextureMappingOptions horizontalMapping { get; set; }
+		[field: SerializeField] public TextureMappingOptions verticalMapping { get; set; }
+		[field: SerializeField] public float mappingUvLineOffset { get; set; }
+		[field: SerializeField] public TextRenderFlags renderMode { get; set; } = TextRenderFlags.Render;
+		[field: SerializeField] public VertexSortingOrder geometrySortingOrder { get; set; }
+		[field: SerializeField] public bool isTextObjectScaleStatic { get; set; }
+		[field: SerializeField] public bool vertexBufferAutoSizeReduction { get; set; }
+		[field: SerializeField] public int firstVisibleCharacter { get; set; }
+		[field: SerializeField] public int maxVisibleCharacters { get; set; } = 99999;
+		[field: SerializeField] public int maxVisibleWords { get; set; } = 99999;
+		[field: SerializeField] public int maxVisibleLines { get; set; } = 99999;
+		[field: SerializeField] public bool useMaxVisibleDescender { get; set; } = true;
+		[field: SerializeField] public int pageToDisplay { get; set; } = 1;
+		[field: SerializeField] public Vector4 margin { get; set; }
+		[field: SerializeField] public bool havePropertiesChanged { get; set; }
+		[field: SerializeField] public bool isUsingLegacyAnimationComponent { get; set; }
+		[field: SerializeField] public bool autoSizeTextContainer { get; set; }
+		[field: SerializeField] public bool isVolumetricText { get; set; }
 		public TMP_TextInfo textInfo { get; } = new TMP_TextInfo();
 		public RectTransform rectTransform => GetComponent<RectTransform>();
 		public Mesh mesh => GetComponent<MeshFilter>()?.mesh;
@@ -312,12 +312,12 @@ namespace TMPro
 	[RequireComponent(typeof(MeshRenderer), typeof(MeshFilter))]
 	public class TextMeshPro : TMP_Text
 	{
-		ColorMode m_colorMode;
+		[SerializeField] ColorMode m_colorMode;
 		public Renderer renderer => GetComponent<Renderer>();
 		public MeshFilter meshFilter => GetComponent<MeshFilter>();
-		public int sortingLayerID { get; set; }
+		[field: SerializeField] public int sortingLayerID { get; set; }
 		public int sortingOrder { get => renderer.sortingOrder; set => renderer.sortingOrder = value; }
-		public MaskingTypes maskType { get; set; }
+		[field: SerializeField] public MaskingTypes maskType { get; set; }
 
 		void LateUpdate() { if (havePropertiesChanged) ForceMeshUpdate(); }
 		public override void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false)

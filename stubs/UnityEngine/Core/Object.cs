@@ -117,12 +117,34 @@ namespace UnityEngine
 			return dst;
 		}
 
+		// The engine's own components copy all they hold; a script copies the fields Unity serializes (public ones not
+		// [NonSerialized], and [SerializeField] ones, of kinds it can serialize), and its other fields keep what its own
+		// constructor gave.
 		static void CopyFields(Component from, Component to, Dictionary<Object, Object> map)
 		{
 			if (from is Behaviour b) ((Behaviour)to).en = b.en;
 			for (Type t = from.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
 				foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					if (!f.IsInitOnly) f.SetValue(to, Remap(f.GetValue(from), map));
+					if (!f.IsInitOnly && (t.Assembly == typeof(Object).Assembly || Serialized(f)))
+						f.SetValue(to, Remap(f.GetValue(from), map));
+		}
+
+		static bool Serialized(FieldInfo f)
+		{
+			return !f.IsNotSerialized && (f.IsPublic || f.IsDefined(typeof(SerializeField))) && Serializable(f.FieldType, false);
+		}
+
+		// Plain values, strings, enums, engine types and objects, the code's own [Serializable] types that are no dictionary
+		// or delegate (not .NET's collections), and one-level arrays and lists of those.
+		static bool Serializable(Type t, bool inList)
+		{
+			Type e = t.IsArray && t.GetArrayRank() == 1 ? t.GetElementType()
+				: t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>) ? t.GetGenericArguments()[0] : null;
+			if (e != null)
+				return !inList && Serializable(e, true);
+			return t.IsPrimitive || t.IsEnum || t == typeof(string) || t.Assembly == typeof(Object).Assembly || typeof(Object).IsAssignableFrom(t)
+				|| t.IsSerializable && !t.IsArray && !(t.Namespace ?? "").StartsWith("System")
+					&& !typeof(IDictionary).IsAssignableFrom(t) && !typeof(Delegate).IsAssignableFrom(t);
 		}
 
 		static object Remap(object v, Dictionary<Object, Object> map)
