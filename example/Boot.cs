@@ -23,6 +23,7 @@ public static class Boot
 
 	public static void CreateMain()
 	{
+		Host.executionOrder[typeof(COnClick)] = 100; // the project's script execution order: after CUpdatework and CRayCastManager
 		GameObject mainCamera = new GameObject("Main Camera", typeof(Camera), typeof(Animator));
 		mainCamera.tag = "MainCamera";
 		mainCamera.GetComponent<Animator>().Play("empty"); // its controller's default state, CamCtrl.animDefault

@@ -47,10 +47,10 @@ public class CSceneManager : MonoBehaviour
         this.enabled = false;
 
         // Pre-sizes the ring buffer so getFloorYByHeight can overwrite slots by index without
-        // growing the list.
+        // growing the list; an unused slot holds DOWN_MIN, so it matches no query.
         for (int i = 0; i < rayCacheCount; ++i)
         {
-            rayResults.Add(Vector3.zero);
+            rayResults.Add(new Vector3(0, 0, DOWN_MIN));
         }
     }
 

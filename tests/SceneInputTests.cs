@@ -512,6 +512,17 @@ public class SceneInputTests
 		Assert.Equal(walkable == 1, CAPathGrid.getInstance().IsWalkable(new Vector3(x, 0, z)));
 	}
 
+	// Job 53: a height of the caller's own is found by a ray down onto the Map layer, at x 0, z 0 as anywhere.
+	[Fact]
+	public void FloorUnderAGivenHeightIsTheMapColliderBelow()
+	{
+		Map();
+		GameObject floor = new GameObject("floor", typeof(BoxCollider)) { layer = LayerMask.NameToLayer("Map") };
+		floor.transform.localScale = new Vector3(100, 1, 100);
+		floor.transform.position = new Vector3(0, 3, 0);
+		Assert.Equal((3.5f, 3.5f), (CSceneManager.getFloorYMoveHeight(0, 0, 10), CSceneManager.getFloorYMoveHeight(0.5f, 0.5f, 10)));
+	}
+
 	[Fact]
 	public void GridIsTheDrawerOnMapOfTheLoadedSceneAndOthersAreRemoved()
 	{
@@ -628,13 +639,15 @@ public class SceneInputTests
 		Assert.False(InputMotion.IsClick0);
 		Assert.Equal(1L, CLuaManager.getInstance().m_LuaState.doString("return ava_move.maps"));
 
-		// A press on a picked avatar selects it.
+		// A tap on an avatar, its controller on the Avatar layer, selects it and clicks no map.
 		Lua("function AVATAR_SELECT(uid) selected = uid end");
-		COnClick.getInstance().SetClickAvatar(7);
+		CAvatarManager.getInstance().CreateAvatar(new CAvatarData { uid = 2, assetPath = "ava_b", posX = 3, isInitCapsule = true });
+		TestRoot.Frames(3);
+		Host.mousePosition = CCamera.getInstance().GetComponent<Camera>().WorldToScreenPoint(CAvatarManager.getInstance().GetCAvatar(2).transform.position + Vector3.up);
 		Host.mouseButtons[0] = true;
 		TestRoot.Frames(1);
 		Host.mouseButtons[0] = false;
 		TestRoot.Frames(2);
-		Assert.Equal(7L, Lua("return selected"));
+		Assert.Equal((2L, 1L), ((long)Lua("return selected"), (long)Lua("return ava_move.maps")));
 	}
 }

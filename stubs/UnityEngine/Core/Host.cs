@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 
@@ -19,6 +20,9 @@ namespace UnityEngine
 		public static readonly HashSet<KeyCode> keys = new HashSet<KeyCode>();
 		public static float mouseScroll;
 		public static readonly List<Touch> touches = new List<Touch>();
+		// The project's script execution order, which the player applies: a script type's number (0 when not named); the
+		// scripts of a lower number start and update first.
+		public static readonly Dictionary<Type, int> executionOrder = new Dictionary<Type, int>();
 		internal static readonly bool[] lastMouseButtons = new bool[3];
 		internal static readonly HashSet<KeyCode> lastKeys = new HashSet<KeyCode>();
 		internal static Vector3 lastMousePosition;
@@ -73,7 +77,7 @@ namespace UnityEngine
 			mainThread = Thread.CurrentThread;
 			Time.Step(deltaTime);
 			while (posted.TryDequeue(out var a)) { try { a(); } catch (Exception e) { Debug.LogException(e); } }
-			foreach (var mb in behaviours.ToArray())
+			foreach (var mb in Ordered())
 				if (!mb.started && !mb.destroyed && mb.isActiveAndEnabled) { mb.started = true; Send(mb, "Start"); }
 			float dt = Time.deltaTime, fdt = Time.fixedDeltaTime;
 			fixedAcc += dt;
@@ -130,7 +134,12 @@ namespace UnityEngine
 
 		static void Pass(string msg)
 		{
-			foreach (var mb in behaviours.ToArray()) if (mb.started && !mb.destroyed && mb.isActiveAndEnabled) Send(mb, msg);
+			foreach (var mb in Ordered()) if (mb.started && !mb.destroyed && mb.isActiveAndEnabled) Send(mb, msg);
+		}
+
+		static MonoBehaviour[] Ordered()
+		{
+			return behaviours.OrderBy(mb => executionOrder.TryGetValue(mb.GetType(), out int n) ? n : 0).ToArray();
 		}
 
 		static void CheckMemory()
