@@ -177,6 +177,38 @@ public class EnvironmentTests
 	public void WeatherSetsItsFogColourAndParticles(string weather, int shown)
 	{
 		TestRoot.Fresh();
+		(RainSnowCtrl ctrl, GameObject[] parts) = Weather();
+		ctrl.SendMessage(weather);
+		Assert.Equal(new[] { Color.black, Color.red, Color.green, Color.blue, Color.cyan, Color.yellow }[shown + 1], ctrl._HeightFogCtrl.fogColorEnd);
+		for (int i = 0; i < 5; i++)
+		{
+			Assert.Equal(i == shown, parts[i].activeSelf);
+		}
+	}
+
+	// Job 43: the test rig's buttons switch the weather when the mouse is released on them (GUI's y runs down the screen).
+	[Fact]
+	public void TestRigButtonSwitchesTheWeatherOnRelease()
+	{
+		TestRoot.Fresh();
+		(RainSnowCtrl ctrl, GameObject[] parts) = Weather();
+		new GameObject("scene").AddComponent<SceneTest>();
+		ctrl.Sun();
+		foreach (float x in new[] { 100f, 35f })
+		{
+			Host.mousePosition = new Vector3(x, Screen.height - 85, 0);
+			Host.mouseButtons[0] = true;
+			TestRoot.Frames(1);
+			Assert.False(parts[0].activeSelf);
+			Host.mouseButtons[0] = false;
+			TestRoot.Frames(1);
+			Assert.Equal(x == 35f, parts[0].activeSelf);
+		}
+	}
+
+	// The weather controller with its fog, the five particle objects and the player they follow.
+	static (RainSnowCtrl, GameObject[]) Weather()
+	{
 		var ctrl = new GameObject("weather").AddComponent<RainSnowCtrl>();
 		ctrl._HeightFogCtrl = ctrl.gameObject.AddComponent<HeightFogCtrl>();
 		var parts = new GameObject[5];
@@ -189,12 +221,7 @@ public class EnvironmentTests
 		ctrl.Player = new GameObject("player");
 		TestRoot.Frames(1);
 		Assert.Same(ctrl.Player.transform, parts[4].transform.parent);
-		ctrl.SendMessage(weather);
-		Assert.Equal(new[] { Color.black, Color.red, Color.green, Color.blue, Color.cyan, Color.yellow }[shown + 1], ctrl._HeightFogCtrl.fogColorEnd);
-		for (int i = 0; i < 5; i++)
-		{
-			Assert.Equal(i == shown, parts[i].activeSelf);
-		}
+		return (ctrl, parts);
 	}
 
 	// The shader's blur type ids: 0 GS, 1 Box, 2 Kawase, 3 Grainy, 4 Radia, 5 Ligh.

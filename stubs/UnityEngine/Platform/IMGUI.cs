@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine IMGUI (GUI, GUILayout, GUIStyle, GUIUtility) and Gizmos: headless, nothing is drawn or clicked; styles hold their values, windows run their contents, the copy buffer is kept in memory.
+// Stand-in for UnityEngine IMGUI (GUI, GUILayout, GUIStyle, GUIUtility) and Gizmos: headless, nothing is drawn; a GUI.Button is clicked by the host's mouse,
+// layout buttons never are; styles hold their values, windows run their contents, the copy buffer is kept in memory.
 namespace UnityEngine
 {
 	public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
@@ -34,7 +35,12 @@ namespace UnityEngine
 	{
 		public delegate void WindowFunction(int id);
 
-		public static bool Button(Rect position, string text) => false;
+		// True in the frame mouse button 0 is released inside the button; GUI's y runs down from the top of the screen.
+		public static bool Button(Rect position, string text)
+		{
+			float x = Input.mousePosition.x, y = Screen.height - Input.mousePosition.y;
+			return Input.GetMouseButtonUp(0) && x >= position.xMin && x < position.xMax && y >= position.yMin && y < position.yMax;
+		}
 		public static void Label(Rect position, string text, GUIStyle style) { }
 		public static void DragWindow() { }
 		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect, Color color, float borderWidth, float borderRadius) { }
