@@ -203,12 +203,12 @@ public class CLoopScrollView : MonoBehaviour
             for (int i = 1; i <= extra; i++)
             {
                 CLoopItemObject lastItem = itemsList[itemsList.Count - 1];
-                if (lastItem.dataIndex + i <= maxCount)
+                if (lastItem.dataIndex + 1 <= maxCount)
                 {
                     CLoopItemObject newItem = GetItemFromLoop();
                     lastItem.nextObj = newItem;
                     newItem.preObj = lastItem;
-                    AddToBack(lastItem, newItem, lastItem.dataIndex + i);
+                    AddToBack(lastItem, newItem, lastItem.dataIndex + 1);
                     itemsList.Add(newItem);
                 }
             }

@@ -460,7 +460,7 @@ public class CMainwork : MonoBehaviour
 
     IEnumerator WaitForSeconds(params object[] param)
     {
-        yield return new WaitForSeconds((float)param[0]);
+        yield return new WaitForSeconds(System.Convert.ToSingle(param[0]));
     }
 
     IEnumerator CoCoroutine(string methodName, LuaFunction func, params object[] param)

@@ -69,8 +69,7 @@ public class StartTests
 		Host.Focus(false);
 		Assert.Equal(false, Lua("return ui_layout_mgr.focused"));
 
-		Lua("function done() coroutineDone = true end");
-		CMainwork.getInstance().Coroutine("WaitForSeconds", CLuaManager.getInstance().m_LuaState.getFunction("done"), 0.5f);
+		Lua("CMainwork.getInstance():Coroutine('WaitForSeconds', function() coroutineDone = true end, 0.5)");
 		TestRoot.Frames(5);
 		Assert.Null(Lua("return coroutineDone"));
 		TestRoot.Frames(15);

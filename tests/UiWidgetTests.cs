@@ -194,6 +194,12 @@ public class UiWidgetTests
 		}
 		Assert.Equal(new[] { "item4", "item5", "item6", "item7" }, list.itemsList.Select(o => o.widget.name));
 		Assert.Equal(4, list.itemParent.transform.childCount);
+		// Back at the top, a jump lays the rows after the one it goes to, each the next index.
+		panel.transform.localPosition = Vector3.zero;
+		panel.clipOffset = Vector2.zero;
+		list.GotoIndex(7, 10);
+		TestRoot.Frames(3);
+		Assert.Equal(new[] { "item6", "item7", "item8", "item9" }, list.itemsList.Select(o => o.widget.name));
 	}
 
 	[Fact]
