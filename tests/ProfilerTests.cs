@@ -73,11 +73,22 @@ public class ProfilerTests
 		{
 			Host.RunFrame(1f / 30);
 		}
-		Assert.NotNull(GameObject.Find("ProfilerStats"));
+		GameObject overlay = GameObject.Find("ProfilerStats");
+		var collapsed = typeof(ProfilerStats).GetField("debugAreaCollapsed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+		// Releases (y up from the bottom) away from it, on the small window, inside the open panel, then on its header line.
+		foreach ((float y, bool closed) in new[] { (300f, true), (65f, false), (400f, false), (610f, true) })
+		{
+			Host.mousePosition = new Vector3(20, y, 0);
+			Host.mouseButtons[0] = true;
+			TestRoot.Frames(1);
+			Host.mouseButtons[0] = false;
+			TestRoot.Frames(2);
+			Assert.Equal(closed, collapsed.GetValue(overlay.GetComponent<ProfilerStats>()));
+		}
 		ProfilerStats.OpenOrClose();
 		Host.RunFrame(1f / 30);
 		Assert.Null(GameObject.Find("ProfilerStats"));
-		Assert.Empty(problems);
+		Assert.Empty(string.Join("\n", problems));
 
 		QualitySettings.masterTextureLimit = 1;
 		QualitySettings.antiAliasing = 4;

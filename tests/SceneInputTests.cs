@@ -650,4 +650,33 @@ public class SceneInputTests
 		TestRoot.Frames(2);
 		Assert.Equal((2L, 1L), ((long)Lua("return selected"), (long)Lua("return ava_move.maps")));
 	}
+	// A tap over a widget under the UI Root is a UI click at the tap point; over the floor or nothing, a map click.
+	[Fact]
+	public void ATapOverTheUiIsAUiClickAndNoMapClick()
+	{
+		PlayerAndStick();
+		CamCtrl.getInstance().enabled = false;
+		COnClick.getInstance().SetActive(true);
+		Lua("uis, maps = 0, 0 ava_move = {ClickDelta = function(d) end, ClickMap = function(d) maps = maps + 1 end, ClickUI = function(d) uis = uis + 1 end}");
+		GameObject floor = new GameObject("floor", typeof(BoxCollider)) { layer = LayerMask.NameToLayer("Map") };
+		floor.transform.localScale = new Vector3(1000, 1, 1000);
+		GameObject widget = new GameObject("button", typeof(UIWidget));
+		widget.transform.SetParent(CCamera.getInstance().uiMain.transform, false);
+		Host.mousePosition = new Vector3(300, 200, 0);
+		foreach (GameObject hovered in new[] { widget, floor, null })
+		{
+			UICamera.hoveredObject = hovered;
+			Host.mouseButtons[0] = true;
+			TestRoot.Frames(1);
+			Host.mouseButtons[0] = false;
+			TestRoot.Frames(2);
+			if (hovered == widget)
+			{
+				var data = (Dictionary<string, object>)typeof(COnClick).GetField("m_data", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+				Assert.Equal((1L, 0L, Host.mousePosition), ((long)Lua("return uis"), (long)Lua("return maps"), (Vector3)data["pointClick"]));
+			}
+		}
+		UICamera.hoveredObject = null;
+		Assert.Equal((1L, 2L), ((long)Lua("return uis"), (long)Lua("return maps")));
+	}
 }

@@ -15,8 +15,8 @@ public class UICamera : MonoBehaviour
 	public bool useMouse = true, useTouch = true, useKeyboard = true, useController = true;
 	public bool autoHideCursor = true;
 
-	// No pointer ray reaches the UI here, so isOverUI is never true; the pointer is over hoveredObject when the host sets it.
-	public static bool isOverUI { get { return false; } }
+	// The pointer is over the UI while the object under it (hoveredObject, as the host sets it) sits under a UIRoot.
+	public static bool isOverUI { get { return hoveredObject != null && hoveredObject.GetComponentInParent<UIRoot>() != null; } }
 	public static bool IsHighlighted(GameObject go) { return go != null && hoveredObject == go; }
 	public static void ToggleNotify(bool on) { notify = on; } // fork: turns event notification on or off
 }

@@ -134,7 +134,12 @@ namespace UnityEngine
 
 		static void Pass(string msg)
 		{
-			foreach (var mb in Ordered()) if (mb.started && !mb.destroyed && mb.isActiveAndEnabled) Send(mb, msg);
+			foreach (var mb in Ordered())
+				if (mb.started && !mb.destroyed && mb.isActiveAndEnabled)
+				{
+					if (msg == "OnGUI") GUILayout.BeginPass();
+					Send(mb, msg);
+				}
 		}
 
 		static MonoBehaviour[] Ordered()

@@ -87,7 +87,7 @@ namespace UnityEngine
 			else if (t == typeof(bool))
 				w.WriteBooleanValue((bool)v);
 			else if (t == typeof(float))
-				w.WriteNumberValue((float)v);
+				w.WriteNumberValue((double)(float)v); // as Unity writes a float: widened to a double, so 0.1f is 0.10000000149011612
 			else if (t == typeof(double))
 				w.WriteNumberValue((double)v);
 			else if (t == typeof(ulong))
