@@ -209,7 +209,7 @@ public class CAssetLoaderManager : MonoBehaviour
 			while(subpackageIndex <= subpackageMax)
 			{
 				string prefixUrl = GlobalPath.SubPackageUrl + bigVersion + "/" + subpackageIndex + "/" + GlobalPath.platform_macro;
-				subpackageUrls.Add(subpackageIndex, prefixUrl);
+				subpackageUrls[subpackageIndex] = prefixUrl;
 
 				int tryTimes = 1;
 				while(tryTimes <= 3)
@@ -221,7 +221,7 @@ public class CAssetLoaderManager : MonoBehaviour
 					if(UtilString.IsNullOrEmpty(webRequest.error))
 					{
 						string packageAssetsInfo = webRequest.downloadHandler.text;
-						subpackageAssets.Add (subpackageIndex, packageAssetsInfo.Split(',').ToList ());
+						subpackageAssets[subpackageIndex] = packageAssetsInfo.Split(',').ToList ();
 						break;
 					}
 					else if(tryTimes == 3)
@@ -740,7 +740,9 @@ public class CFirstAssetLoaderManager
             }
             else
             {
-                throw new Exception(webRequest.error);
+                string error = webRequest.error;
+                webRequest.Dispose();
+                throw new Exception(error);
             }
         }
         CLoadSlider.Instance().CloseLoadSliderUI();
