@@ -32,7 +32,7 @@ public class CAvatarBehavior : MonoBehaviour
 
     /// <summary>
     /// The controller is created on demand, so this works even if Start has not run yet. A call
-    /// made before Start is lost, because Start replaces the dictionary.
+    /// made before Start is kept, because Start only adds missing controllers.
     /// </summary>
     public void RotateAroundCircle(CAvatar avatarSelf, CAvatar avatarTarget, float speed, float dir, Action<System.Object> onFinish)
     {
@@ -120,12 +120,19 @@ public class CAvatarBehavior : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        // Replaces any dictionary filled before Start, dropping controllers made by earlier calls.
-        mCtrlDic = new Dictionary<string, AvatarBehaviorCtrl.CtrlBase>();
-
-        mCtrlDic["CtrlRotateAroundCircle"] = new AvatarBehaviorCtrl.CtrlRotateAroundCircle();
-        mCtrlDic["CtrlMoveToPosition"] = new AvatarBehaviorCtrl.CtrlMoveToPosition();
-        mCtrlDic["CtrlRectangleMove"] = new AvatarBehaviorCtrl.CtrlRectangleMove();
+        // Keeps the controllers made by calls before Start, adding only those not yet made.
+        if (!mCtrlDic.ContainsKey("CtrlRotateAroundCircle"))
+        {
+            mCtrlDic["CtrlRotateAroundCircle"] = new AvatarBehaviorCtrl.CtrlRotateAroundCircle();
+        }
+        if (!mCtrlDic.ContainsKey("CtrlMoveToPosition"))
+        {
+            mCtrlDic["CtrlMoveToPosition"] = new AvatarBehaviorCtrl.CtrlMoveToPosition();
+        }
+        if (!mCtrlDic.ContainsKey("CtrlRectangleMove"))
+        {
+            mCtrlDic["CtrlRectangleMove"] = new AvatarBehaviorCtrl.CtrlRectangleMove();
+        }
     }
 
     void Awake()
