@@ -132,7 +132,7 @@ public class CAvatarElementUpdate : MonoBehaviour
             CombineInstance cbi = new CombineInstance();
             cbi.mesh = pData.mesh;
             cbi.subMeshIndex = i;
-            cbi.mesh.triangles = pData.mesh.triangles;//必须，否则有脏数据
+            cbi.mesh.SetTriangles(pData.mesh.GetTriangles(i), i);//必须，否则有脏数据
             combines.Add(cbi);
         }
 

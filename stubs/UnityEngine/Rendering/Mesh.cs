@@ -33,6 +33,8 @@ namespace UnityEngine
 			}
 			set => subs = new[] { (int[])value.Clone() };
 		}
+		public int[] GetTriangles(int submesh) => (int[])subs[submesh].Clone();
+		public void SetTriangles(int[] triangles, int submesh) { subs[submesh] = (int[])triangles.Clone(); }
 
 		public void RecalculateNormals() { }
 		public void RecalculateBounds()
