@@ -841,8 +841,8 @@ public class CAvatarManager
     }
 
     /// <summary>
-    /// Releases static characters directly, without the removal delay, but leaves their dictionary
-    /// entries in place.
+    /// Releases static characters directly, without the removal delay, and removes their dictionary
+    /// entries.
     /// </summary>
     public void ClearStaticAvatar()
     {
@@ -869,6 +869,9 @@ public class CAvatarManager
                     UnityEngine.Object.Destroy(avatar.gameObject);
                 }
             }
+
+            m_dicAvatar.Remove(m_listStaticAvatarUid[i]);
+            m_dicAvatar2.Remove(m_listStaticAvatarUid[i]);
         }
 
         m_listStaticAvatarUid.Clear();
@@ -1148,8 +1151,13 @@ public class CAvatarManager
             avatar.gameObject.SetActive(true);
 
             // Registration comes before placement. A duplicate uid gets its object pooled or
-            // destroyed inside RegisterAvatar, yet the steps below still run on it.
+            // destroyed inside RegisterAvatar, and the steps below are skipped for it.
+            bool isDuplicate = IsHaveCAvatar(pData.uid);
             this.RegisterAvatar(pData.uid, pData.avaType, avatar, pData.isExp);
+            if (isDuplicate)
+            {
+                return;
+            }
 
             tmpPos.Set(pData.posX, CSceneManager.getFloorY(pData.posX, pData.posZ, pData.isExp), pData.posZ);
             avatar.m_transform.position = tmpPos;
