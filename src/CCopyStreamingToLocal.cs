@@ -99,6 +99,8 @@ internal class CCopyStreamingToLocal : MonoBehaviour
             else
             {
                 UnityEngine.Debug.LogError(url + "\n" + "首包资源解压失败：" + webRequest.error);
+                lock (mProgressList) { mProgressList.Add(new Progress(zipFile)); }
+                Interlocked.Increment(ref mCurrent);
             }
         }
     }
@@ -114,14 +116,23 @@ internal class CCopyStreamingToLocal : MonoBehaviour
 
         Progress progress = new Progress(zipFile);
         lock (mProgressList) { mProgressList.Add(progress); }
-        UtiltyLZMA.DecompressFileLZMA(savePath, unpackZipPath, progress);
+        try
+        {
+            UtiltyLZMA.DecompressFileLZMA(savePath, unpackZipPath, progress);
 
-        UtilityFolder.UnpackFile(unpackZipPath, unpackPath);
+            UtilityFolder.UnpackFile(unpackZipPath, unpackPath);
 
-        File.Delete(savePath);
-        File.Delete(unpackZipPath);
-
-        Interlocked.Increment(ref mCurrent);
+            File.Delete(savePath);
+            File.Delete(unpackZipPath);
+        }
+        catch (Exception e)
+        {
+            UnityEngine.Debug.LogError(zipFile + "\n" + "首包资源解压失败：" + e);
+        }
+        finally
+        {
+            Interlocked.Increment(ref mCurrent);
+        }
     }
 
     private void Update()
