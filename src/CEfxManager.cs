@@ -63,8 +63,7 @@ public class CEfxManager : MonoBehaviour {
     }
     LuaFunction m_asyncLoadCb;
     public void preLoadEfxASync(string pStrName, int count,LuaFunction luacb, bool isCache=false) {
-        // Only one callback is kept; a second call before the first load finishes replaces it, so
-        // both completions call the later callback.
+        // The callback also travels with each load request, so overlapping loads each call their own.
         m_asyncLoadCb = luacb;
         pStrName = CDefaultAssetManager.getInstance().CheckAsset(pStrName);
         if (pStrName == CDefaultAssetManager.getInstance().default_efx) {
@@ -73,7 +72,7 @@ public class CEfxManager : MonoBehaviour {
             m_asyncLoadCb.call(count);
             return;
         }
-        CLoaderManager.GetInstance().LoadAsyn<GameObject>(pStrName, LoadAsynFinish, true, false,new object[]{count, isCache }, true);
+        CLoaderManager.GetInstance().LoadAsyn<GameObject>(pStrName, LoadAsynFinish, true, false,new object[]{count, isCache, luacb }, true);
     }
     void LoadAsynFinish(string assetName, UnityEngine.Object obj, object pEventInfo)
     {
@@ -82,7 +81,7 @@ public class CEfxManager : MonoBehaviour {
         bool isCache = (bool)arg[1];
         FinishSetEfx((GameObject)obj, count, isCache);
 
-        m_asyncLoadCb.call(count);
+        ((LuaFunction)arg[2]).call(count);
     }
     void FinishSetEfx(GameObject go,int count, bool isCache=false)
     {
