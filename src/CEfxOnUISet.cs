@@ -87,6 +87,14 @@ public class CEfxOnUISet : MonoBehaviour
         }
     }
 
+    private void OnDestroy()
+    {
+        if (this.widget != null)
+        {
+            this.widget.onRender -= DalayWidgetSetRQ;
+        }
+    }
+
     private void ClickModel(Vector3 pPos)
     {
         if (!string.IsNullOrEmpty(this.eventID))
@@ -311,6 +319,8 @@ public class CEfxOnUISet : MonoBehaviour
             Component.Destroy(this.m_GO);
         }
         this.m_GO = pGo;
+        this.preScaleValue = 1f;
+        this.preRenderQ = 0;
         this.InitEfx();
     }
 
@@ -388,6 +398,7 @@ public class CEfxOnUISet : MonoBehaviour
                     // The widget's draw call may only exist some frames later, so its render queue
                     // is read after a delay, and again after each widget render when asked.
                     TimeManager.RunAfterFrame(2, WidgetSetRQ, null);
+                    widget.onRender -= DalayWidgetSetRQ;
                     widget.onRender += DalayWidgetSetRQ;
                 }
                 else
@@ -489,6 +500,10 @@ public class CEfxOnUISet : MonoBehaviour
         this.preScaleFactor = 1f;
         // Resets the cached scale and queue so the next effect gets them applied in full.
         this.m_assetName = "";
+        if (this.widget != null)
+        {
+            this.widget.onRender -= DalayWidgetSetRQ;
+        }
     }
 
     public void ClearParticles()
