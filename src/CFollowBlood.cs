@@ -593,15 +593,15 @@ public class CFollowBlood : MonoBehaviour
 
             mTotalEnd = Mathf.Max(mEntry.curveScaleEnd, Mathf.Max(mEntry.curveOffsetEnd, mEntry.curveAlphaEnd));
 
-            if (mCurrentTime > mTotalEnd)
+            if (mCurrentTime * mEntry.speed > mTotalEnd)
             {
                 usingList.RemoveAt(i);
                 Delete(mEntry);
             }
             else
             {
-                // The curves are sampled at time * speed, but the end check uses unscaled time, so
-                // with a speed above 1 the curves are held past their last key.
+                // The curves are sampled at time * speed, and the end check uses the same scaled
+                // time, so the entry is recycled once its curves pass their last key.
                 mEntry.label.alpha = mEntry.curveAlphaCur.Evaluate(mCurrentTime *mEntry.speed);
 
                 mTmpScale = mEntry.curveScaleCur.Evaluate(mCurrentTime*mEntry.speed);
