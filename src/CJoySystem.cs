@@ -24,11 +24,11 @@ public class CJoySystem : MonoBehaviour
     public static CJoySystem g_instance;
 
     //摇杆参数
-    public float deadZoom = Screen.width / 12f;
+    public float deadZoom;
     public float liveZoom = 0.005f;
-    public float feignZoom = (Screen.width / 50f);
+    public float feignZoom;
     //移动限制距离
-    public float maxZoom = Screen.width / 2.5f;
+    public float maxZoom;
 
 	public GameObject m_gJoy;
 	public GameObject m_gJoyPoint;
@@ -132,6 +132,9 @@ public class CJoySystem : MonoBehaviour
 
     void Awake()
     {
+        deadZoom = Screen.width / 12f;
+        feignZoom = (Screen.width / 50f);
+        maxZoom = Screen.width / 2.5f;
         g_instance = this;
         if (m_cLuaMgr == null)
         {
