@@ -457,7 +457,7 @@ public class CMathX
         gridDirection.y = 0;
         gridDirection.z *= toZ;
 
-        // Short inputs are stretched to length 1.5 so that flooring always leaves the current
+        // Short inputs are stretched to length 1.5 so that snapping always leaves the current
         // cell: a unit forward step from x = 2.3 lands on cell centre 3.5.
         if(gridDirection.magnitude < 1.5f)
         {
@@ -466,8 +466,8 @@ public class CMathX
         }
 
         Vector3 toPos = Vector3.zero;
-        toPos.x = Mathf.FloorToInt((int)self.transform.position.x + 0.5f + gridDirection.x) + 0.5f;
-        toPos.z = Mathf.FloorToInt((int)self.transform.position.z + 0.5f + gridDirection.z) + 0.5f;
+        toPos.x = (int)self.transform.position.x + 0.5f + Mathf.Sign(gridDirection.x) * Mathf.CeilToInt(Mathf.Abs(gridDirection.x) - 0.5f);
+        toPos.z = (int)self.transform.position.z + 0.5f + Mathf.Sign(gridDirection.z) * Mathf.CeilToInt(Mathf.Abs(gridDirection.z) - 0.5f);
        
         toPos.y = CSceneManager.getFloorY(toPos.x, toPos.z);
 
