@@ -151,6 +151,7 @@ public class CMeshRenderAnimation : CHeadRect
         {
             m_atlasName = name;
             atlas = null;
+            m_sprites.Clear();
             meshRenderer.sharedMaterial = null;
             GetAtlas();
         }
@@ -204,6 +205,7 @@ public class CMeshRenderAnimation : CHeadRect
         {
             spritePrefix = prefix;
             m_sprites.Clear();
+            m_index = 0;
             ClearMesh();
         }
     }
@@ -241,7 +243,10 @@ public class CMeshRenderAnimation : CHeadRect
             }
             if (Time.frameCount % 80 == 0)
             {
-                if (meshRenderer.sharedMaterial != atlas.hudMaterial)
+                if (meshRenderer.sharedMaterial != atlas.hudMaterial &&
+                    (renderQueue <= 0 || meshRenderer.sharedMaterial == null || atlas.hudMaterial == null
+                     || meshRenderer.sharedMaterial.mainTexture != atlas.hudMaterial.mainTexture
+                     || meshRenderer.sharedMaterial.renderQueue != renderQueue))
                 {
                     meshRenderer.sharedMaterial = atlas.hudMaterial;
                     if (renderQueue > 0)

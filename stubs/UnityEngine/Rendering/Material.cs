@@ -53,6 +53,7 @@ namespace UnityEngine
 		}
 
 		public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
+		public Texture mainTexture { get => Get<Texture>("_MainTex"); set => Set("_MainTex", value); }
 		public bool HasProperty(string name) => props.ContainsKey(Shader.PropertyToID(name));
 		// No shader variants exist here, and nothing reads keywords back.
 		public void EnableKeyword(string keyword) { }
