@@ -34,6 +34,7 @@ public class CMeshRenderSlider : CHeadRect
     private int m_meshVertCount;
 
     private float m_lastValue;
+    private float m_baseLocalX;
 
     private float m_minX = .0f;
     private float m_maxX = .0f;
@@ -50,6 +51,7 @@ public class CMeshRenderSlider : CHeadRect
     private void Awake()
     {
         m_lastValue = 0f;
+        m_baseLocalX = transform.localPosition.x;
         meshRenderer = this.GetComponent<MeshRenderer>();
         meshFilter = this.GetComponent<MeshFilter>();
     }
@@ -185,7 +187,7 @@ public class CMeshRenderSlider : CHeadRect
                     meshFilter.mesh.RecalculateBounds();
                 }
                 transform.localScale = new Vector3(value, transform.localScale.y, transform.localScale.z);
-                transform.localPosition = new Vector3(-(1f - value) * 0.5f, transform.localPosition.y, transform.localPosition.z);
+                transform.localPosition = new Vector3(m_baseLocalX - (1f - value) * meshSizeX * 0.5f, transform.localPosition.y, transform.localPosition.z);
             }
             else
             {
