@@ -255,6 +255,7 @@ public class CMonGrid : MonoBehaviour
                     }
                 }
             }
+            GameObject.Destroy(m_goFirst);
         }
     }
     /// <summary>
@@ -307,6 +308,10 @@ public class CMonGrid : MonoBehaviour
     {
         if (m_lstItems == null || m_lstItems.Count != m_nSize)
         {
+            if (m_lstItems != null)
+            {
+                delItem(m_lstItems.Count);
+            }
             m_lstItems = new List<GameObject>();
             size = m_nSize;
             checkItem();
