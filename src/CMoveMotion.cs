@@ -221,6 +221,7 @@ public class CMoveMotion : IBehaviour
 
 		this.m_vDirectionPos			= _directPos;	
 		this.m_vDirectionMove			= CMathX.Direction( this.moveTransform.position, m_vDirectionPos );
+		m_PathList.Clear();
 		// m_currentDistance counts down to the current target, while m_currentDistanceT keeps the
 		// full segment length that runToDirection uses to even out steps.
 		this.m_currentDistance			= m_currentDistanceT = Vector3.Distance( this.moveTransform.position, m_vDirectionPos);
@@ -533,7 +534,8 @@ public class CMoveMotion : IBehaviour
             // completion is detected one frame after reaching m_overPos.
             m_currentDistance = Vector3.Distance(moveTransform.position, m_overPos);
             // Uses real time, so the arc ignores timeScale, and the jump wind-up delay is not
-            // subtracted. With ratio above 1 the Bezier point lies beyond the end of the curve.
+            // subtracted. GetBezierPoint clamps a ratio above 1, so the point stops at the end of
+            // the curve.
             float ratio = (Time.realtimeSinceStartup - jumpStartTime) / jumpDuraction;
             Vector3 currentPoint = CMathX.GetBezierPoint(m_startPos, m_middlePos, m_overPos, ratio);
             moveTransform.position = currentPoint;
