@@ -28,9 +28,10 @@ public class CPressEvent : MonoBehaviour
                 {
                     CMonUIManager.getInstance().sendEvent(EventID, gameObject, targetKey, gameObject.name);
                 }
-                // Clearing m_bPress stops repeat sends; the release branch still sends again if
-                // the hold reached Duration.
+                // Clearing m_bPress stops repeat sends; pushing _lastPress forward keeps the
+                // release branch from sending again for this hold.
                 m_bPress = false;
+                _lastPress = float.MaxValue;
             }
         }
     }

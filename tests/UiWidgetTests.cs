@@ -95,7 +95,7 @@ public class UiWidgetTests
 	// Both count real time, so a stopped game time does not hold them back.
 	[Theory]
 	[InlineData(30, "START END")]
-	[InlineData(90, "START ING hold END hold")]
+	[InlineData(90, "START ING hold END")]
 	public void LongPressesSendOnceTheHoldPassesItsDuration(int frames, string keys)
 	{
 		Start();
