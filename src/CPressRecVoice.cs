@@ -113,11 +113,14 @@ public class CPressRecVoice : MonoBehaviour
         {
             isSend = false;
             currentTime = pressTime;
+            curLimitTime = maxTime;
             // Seeds the start position at press time so the gesture check has an origin even if
             // the Began phase is missed.
             firstTouchPos = InputMotion.DeviceInputPosition(0);
             return;
         }
+        if (curLimitTime <= 0)
+            return;
         //当时间小于0时表示长按动作
         if (currentTime <= 0)
         {
@@ -161,6 +164,7 @@ public class CPressRecVoice : MonoBehaviour
         {
             CMonUIManager.getInstance().sendEvent(pressEventID, gameObject, "SEND", gameObject.name);
             ResetData();
+            curLimitTime = 0;
         }
     }
 }
