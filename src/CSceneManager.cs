@@ -605,7 +605,7 @@ public class CSceneManager : MonoBehaviour
         }
 
         // With neither load pending, the component turns itself off until the next load.
-        if (m_asyncOper == null && m_asyncOper2 == null)
+        if (m_asyncOper == null && m_asyncOper2 == null && !m_isLoading && !m_isLoading2)
         {
             enabled = false;
         }
@@ -645,19 +645,19 @@ public class CSceneManager : MonoBehaviour
             // report their count back to Lua.
             if (name.Contains("ava_p_"))
             {
-                CLoaderManager.GetInstance().LoadAsyn<GameObject>(name, onResLoadAvaPlayer, false, true, cnt, true);
+                CLoaderManager.GetInstance().LoadAsyn<GameObject>(name, (aName, loaded, prm) => { m_resLoadLuaCb = luacb; onResLoadAvaPlayer(aName, loaded, prm); }, false, true, cnt, true);
             }
             else
             {
-                CLoaderManager.GetInstance().LoadAsyn<GameObject>(name, onResLoad, true, isCache, cnt, true);
+                CLoaderManager.GetInstance().LoadAsyn<GameObject>(name, (aName, loaded, prm) => { m_resLoadLuaCb = luacb; onResLoad(aName, loaded, prm); }, true, isCache, cnt, true);
             }
         }
     }
 
     private void onResLoadAvaPlayer(string assetName, UnityEngine.Object obj, System.Object param)
     {
-        // The callback field is shared by all pending loads, so a later preLoadRes call redirects
-        // the callbacks of earlier loads.
+        // The callback field is set to the requesting call's callback just before this runs, so
+        // each batch reports to its own caller.
         m_resLoadLuaCb.call((int)param);
     }
 
@@ -716,7 +716,7 @@ public class CSceneManager : MonoBehaviour
         {
             string name = (string)item.key;
             int cnt = int.Parse(item.value.ToString());
-            CLoaderManager.GetInstance().LoadAsyn<GameObject>(name, OnUIResLoad, false, false, cnt, true);
+            CLoaderManager.GetInstance().LoadAsyn<GameObject>(name, (aName, loaded, prm) => { m_resUILoadLuaCb = luacb; OnUIResLoad(aName, loaded, prm); }, false, false, cnt, true);
         }
     }
 
