@@ -585,8 +585,8 @@ public class CSubPackageManager : MonoBehaviour
 
     string EscapeCharacter(string url)
     {
-        if (url.Contains("+")) { url = url.Replace("+", "%2B"); }
         if (url.Contains("%")) { url = url.Replace("%", "%25"); }
+        if (url.Contains("+")) { url = url.Replace("+", "%2B"); }
         if (url.Contains("#")) { url = url.Replace("#", "%23"); }
         if (url.Contains(" ")) { url = url.Replace(" ", "%20"); }
         return url;
