@@ -230,8 +230,8 @@ public class DB : MonoBehaviour {
             try
             {
                 var str = new StringBuilder();
-                // The values are appended without URL encoding.
-                str.Append("error_info=" + error_info);
+                // error_info is URL-encoded; the other values are appended without URL encoding.
+                str.Append("error_info=" + UnityWebRequest.EscapeURL(error_info));
                 str.Append("&platform=" + GlobalPath.platform_macro);
                 str.Append("&package_type=" + GlobalPath.package_type);
                 str.Append("&channel=" + TELVATROInterface.Instance.GetChannelID());

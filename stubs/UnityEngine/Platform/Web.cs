@@ -68,6 +68,8 @@ namespace UnityEngine.Networking
 			this.method = method;
 		}
 
+		// Form encoding of one value: spaces as '+', other reserved characters as %XX.
+		public static string EscapeURL(string s) => System.Net.WebUtility.UrlEncode(s);
 		public static UnityWebRequest Get(string uri) => new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandler() };
 		public static UnityWebRequest Head(string uri) => new UnityWebRequest(uri, "HEAD");
 		// A form post (application/x-www-form-urlencoded), as UnityWebRequest.Post(uri, formFields).
