@@ -14,6 +14,7 @@ public class DepthFieldManager : MonoBehaviour {
  
 	public List<DepthObject> renderers = new List<DepthObject>();
 	Material addMat;
+	List<Material> frameMats = new List<Material>();
 	CommandBuffer drawcmd;
 	CommandBuffer addcmd;
 	CommandBuffer blendcmd;
@@ -219,6 +220,7 @@ public class DepthFieldManager : MonoBehaviour {
 			if (re.enabled)
 			{
 				Material m = new Material(postRenderColor);    //这里用另外一个shader PostRenderColor来渲染我们剔除的物体    
+				frameMats.Add(m);
 				m.SetFloat("_Scale", re.scale);               //缩放属性
 				// Draws submesh 0 with shader pass 0.
 				drawcmd.DrawRenderer(re.meshRenderer, m, 0, 0);
@@ -226,6 +228,9 @@ public class DepthFieldManager : MonoBehaviour {
 		}
  
 		Graphics.ExecuteCommandBuffer(drawcmd);
+		foreach (Material fm in frameMats)
+			Destroy(fm);
+		frameMats.Clear();
  
 	}
  
