@@ -86,9 +86,9 @@ public class FogController : MonoBehaviour
     private bool clickcount = true;
     private void Awake() {
         // Built-in fallback curves are used when none are assigned.
-        Thunderout = Thunderout ?? ThunderOutCurve();
+        if (Thunderout == null || Thunderout.length == 0) Thunderout = ThunderOutCurve();
 
-        FogShow = FogShow ?? FogShowCurve();
+        if (FogShow == null || FogShow.length == 0) FogShow = FogShowCurve();
 
         if (_Camera == null)
         {
@@ -135,8 +135,9 @@ public class FogController : MonoBehaviour
             // Adds the depth flag and keeps any other modes already set.
             _Camera.depthTextureMode = _Camera.depthTextureMode | DepthTextureMode.Depth;
         }
-        // Each call adds another PostDark buffer. The clickcount toggle in Update keeps this to
+        // Replaces any PostDark buffer still attached. The clickcount toggle in Update keeps this to
         // one call per change.
+        ClearRenderBuffer();
         CreateRenderBuffer();
         DarkMat.SetFloat("_whiteScence", 1);
     }
@@ -149,7 +150,8 @@ public class FogController : MonoBehaviour
 
         // On rainy days the depth texture and the PostDark pass stay in place. Only the
         // black-and-white switch is turned off.
-        if (GameObject.Find("Skyboxcontroller").GetComponent<SkyBox>().IsRainyDay) return;
+        GameObject skyCtrl = GameObject.Find("Skyboxcontroller");
+        if (skyCtrl != null && skyCtrl.GetComponent<SkyBox>().IsRainyDay) return;
         if (_Camera != null)
         {
             _Camera.depthTextureMode = _Camera.depthTextureMode & ~(DepthTextureMode.Depth);
@@ -297,6 +299,7 @@ public class FogController : MonoBehaviour
     void OnDisable()
     {
         ClearRenderBuffer();
+        clickcount = true;
     }
 
     /// <summary>

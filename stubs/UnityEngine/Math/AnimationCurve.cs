@@ -18,6 +18,7 @@ namespace UnityEngine
 		List<Keyframe> k = new List<Keyframe>();
 		public WrapMode preWrapMode = WrapMode.ClampForever, postWrapMode = WrapMode.ClampForever;
 		public AnimationCurve(params Keyframe[] keys) { this.keys = keys; }
+		public int length => k.Count;
 		public Keyframe[] keys { get { return k.ToArray(); } set { k = new List<Keyframe>(value); k.Sort((a, b) => a.time.CompareTo(b.time)); } }
 		public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
 		{
