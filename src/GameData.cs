@@ -215,8 +215,12 @@ public class GameData
 		{
 			path = getInstance().GetSourceValue(key_auditVersion);
 		}
-		// Takes the last four characters of the audit version; in the editor path stays empty and
-		// Substring throws.
+		// Takes the last four characters of the audit version; a missing or shorter value is
+		// returned as it is.
+		if(path == null || path.Length < 4)
+		{
+			return path ?? "";
+		}
 		string path1 = path.Substring(path.Length - 4,4);
 		return path1;
 	}
