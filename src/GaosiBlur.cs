@@ -29,7 +29,7 @@ public class GaosiBlur : MonoBehaviour
 
     void CreateMaterials()
     {
-        if (!gaosiMaterial)
+        if (!gaosiMaterial && gaosiShader)
         {
             gaosiMaterial = new Material(gaosiShader);
             gaosiMaterial.hideFlags = HideFlags.HideAndDontSave;
@@ -38,7 +38,7 @@ public class GaosiBlur : MonoBehaviour
 
     bool Supported()
     {
-        return SystemInfo.supportsImageEffects && SystemInfo.supportsRenderTextures && gaosiShader.isSupported;
+        return SystemInfo.supportsImageEffects && SystemInfo.supportsRenderTextures && gaosiShader != null && gaosiShader.isSupported;
     }
 
     bool CheckSupport()
