@@ -116,6 +116,7 @@ public class InputMotion
 		if (InputMotion.TouchInputDown(0) && !InputMotion.ifClicked)
 		{
 			InputMotion.ifClicked = true;
+			return false;
 		}
 		if (InputMotion.ifClicked)
 		{
@@ -123,11 +124,13 @@ public class InputMotion
 			if (InputMotion.time_buffer > InputMotion.deadzoom_double_buffer)
 			{
 				InputMotion.time_buffer = 0f;
+				InputMotion.ifClicked = false;
 				return false;
 			}
-			if (InputMotion.TouchInput())
+			if (InputMotion.TouchInputDown(0))
 			{
 				InputMotion.time_buffer = 0f;
+				InputMotion.ifClicked = false;
 				return true;
 			}
 		}
