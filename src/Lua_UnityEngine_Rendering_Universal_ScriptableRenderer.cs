@@ -255,9 +255,8 @@ public class Lua_UnityEngine_Rendering_Universal_ScriptableRenderer : LuaObject 
 	}
 	[UnityEngine.Scripting.Preserve]
 	static public void reg(IntPtr l) {
-		// Registered under the short name "ScriptableRenderer", not the full namespaced name that
-		// the other bindings in this set use.
-		getTypeTable(l,"ScriptableRenderer");
+		// Registered under the full namespaced name, as the other bindings in this set are.
+		getTypeTable(l,"UnityEngine.Rendering.Universal.ScriptableRenderer");
 		addMember(l,Dispose);
 		addMember(l,ConfigureCameraTarget);
 		addMember(l,Setup);
