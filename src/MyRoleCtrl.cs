@@ -18,6 +18,7 @@ public class MyRoleCtrl : MonoBehaviour
 		public static MyRoleCtrl Create(bool HJ){
 			GameObject obj = new GameObject ("MyRoleCtrl");
 			MyRoleCtrl mrc = obj.AddComponent<MyRoleCtrl> ();
+			mrc.HJcamera = HJ;
 
 			// A default capsule is 2 units tall. At local y = 1 its bottom sits on the root
 			// origin, matching cc.center = up.
