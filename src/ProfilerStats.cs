@@ -251,7 +251,7 @@ public class ProfilerStats : UnityEngine.MonoBehaviour
         UnityEngine.GUILayout.FlexibleSpace();
         UnityEngine.GUILayout.EndHorizontal();
 
-        if (debugAreaURP)
+        if (debugAreaURP && UnityEngine.QualitySettings.renderPipeline is UnityEngine.Rendering.Universal.UniversalRenderPipelineAsset)
         {
             // The URP asset is serialized to JSON and re-read with LitJson so every serialized
             // field can be listed without naming each one.
@@ -270,9 +270,9 @@ public class ProfilerStats : UnityEngine.MonoBehaviour
                     var value = data[item];
                     UnityEngine.GUILayout.BeginHorizontal();
                     UnityEngine.GUILayout.Label(item + ": ", keyLabelColor);
-                    // Split values are cut to their first five characters; Substring throws if a
-                    // value's text is shorter than five, e.g. "0.25".
-                    UnityEngine.GUILayout.Label(value["x"].ToString().Substring(0, 5) + "," + value["y"].ToString().Substring(0, 5), valueLabelColor);
+                    // Split values are cut to at most their first five characters; shorter text,
+                    // e.g. "0.25", is shown whole.
+                    UnityEngine.GUILayout.Label(CutFive(value["x"].ToString()) + "," + CutFive(value["y"].ToString()), valueLabelColor);
                     UnityEngine.GUILayout.FlexibleSpace();
                     UnityEngine.GUILayout.EndHorizontal();
                 }
@@ -281,7 +281,7 @@ public class ProfilerStats : UnityEngine.MonoBehaviour
                     var value = data[item];
                     UnityEngine.GUILayout.BeginHorizontal();
                     UnityEngine.GUILayout.Label(item + ": ", keyLabelColor);
-                    UnityEngine.GUILayout.Label(value["x"].ToString().Substring(0, 5) + "," + value["y"].ToString().Substring(0, 5) + "," + value["z"].ToString().Substring(0, 5), valueLabelColor);
+                    UnityEngine.GUILayout.Label(CutFive(value["x"].ToString()) + "," + CutFive(value["y"].ToString()) + "," + CutFive(value["z"].ToString()), valueLabelColor);
                     UnityEngine.GUILayout.FlexibleSpace();
                     UnityEngine.GUILayout.EndHorizontal();
                 }
@@ -417,5 +417,10 @@ public class ProfilerStats : UnityEngine.MonoBehaviour
             case 2: return "Every Second V Blank";
             default: return "Unknow";
         }
+    }
+
+    private static string CutFive(string text)
+    {
+        return text.Length > 5 ? text.Substring(0, 5) : text;
     }
 }
