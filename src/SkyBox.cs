@@ -262,6 +262,10 @@ public class SkyBox : MonoBehaviour
                         case 3:
                             Shader.SetGlobalInt("_Rain", 1);
                             _structionDark = -0.25f;
+                            DOTween.To(() => dayMgr.fog.ScenceDark,
+                                x => dayMgr.fog.ScenceDark = x,
+                                ScenceDark[2],
+                                rainChangeDuration);
                             dayMgr.fog._RainFogDistance = 0.03f;
                             DOTween.To(() => _SkyBox.GetFloat("_CloudDarkSlider"),
                                 x => _SkyBox.SetFloat("_CloudDarkSlider", x),
@@ -326,6 +330,7 @@ public class SkyBox : MonoBehaviour
                         dayMgr.rainCtrl.MidRain.SetActive(false);
                     }
                     _structionDark = 0;
+                    _RainSpecularIntensity = 1;
                     dayMgr.fog._Rainning = false;
                     dayMgr.fog._RianFogDepthIntensity = 0.001f;
                     dayMgr.fog.DarkMat.SetInt("_rainthunderlevel", 0);
