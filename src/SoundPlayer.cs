@@ -55,6 +55,7 @@ public class SoundPlayer : MonoBehaviour
         if (isPlayAwake && audioSource.clip != null && audioSource.clip.loadState == AudioDataLoadState.Loaded)
         {
             audioSource.Play();
+            m_isPlay = true;
         }
 
 
@@ -159,7 +160,7 @@ public class SoundPlayer : MonoBehaviour
         }
         else if (playerMode == PlayerMode.INTER)
         {
-            if (audioSource.isPlaying == false)
+            if (audioSource.isPlaying == false && m_isPlay)
             {
                 // Interval mode restarts the clip interval seconds after it ends.
                 audioSource.PlayDelayed(interval);
