@@ -149,11 +149,11 @@ namespace TimelineEfx
         if (m_AnimationCureve)
         {
 
-            SetCartPosition( mCurveValue * speed * alltime);
+            SetCartPosition(position + mCurveValue * speed * alltime);
         }
        else
         {
-            SetCartPosition(alltimer * speed);
+            SetCartPosition(position + alltimer * speed);
         }
 
     }
