@@ -43,6 +43,7 @@ namespace TimelineEfx
 
             b.efx = efx;
             b.pos = pos;
+            b.scale = scale;
             b.count = count;
             b.uid = uid;
             b.drivenByPro = drivenByPro;
