@@ -26,7 +26,10 @@ namespace TimelineEfx
                 return;
             }
             var clip = m.getClip(data.action);
-            clip1Playable = AnimationClipPlayable.Create(m_playableGraph, clip);
+            if (!clip1Playable.IsValid())
+            {
+                clip1Playable = AnimationClipPlayable.Create(m_playableGraph, clip);
+            }
             var c1Len = clip.length;
 
             // Clip time maps onto the animation by fraction: 1 s into a 4 s clip with a 2 s
