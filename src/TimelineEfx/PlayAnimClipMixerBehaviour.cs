@@ -32,6 +32,10 @@ namespace TimelineEfx
 
 
             // A mixer is built each frame with one input per list entry, connected in list order.
+            if (mixerPlayable.IsValid())
+            {
+                m_playableGraph.DestroySubgraph(mixerPlayable);
+            }
             mixerPlayable = AnimationMixerPlayable.Create(m_playableGraph, dataList.Count, false);
             int port = 0;
 

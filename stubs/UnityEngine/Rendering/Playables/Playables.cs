@@ -143,6 +143,16 @@ namespace UnityEngine.Playables
 			n.destroyed = true;
 			n.behaviour?.OnPlayableDestroy(new Playable(n));
 		}
+		// The playable and, in turn, every playable connected to its inputs.
+		public void DestroySubgraph<U>(U playable) where U : struct, IPlayable
+		{
+			PlayableNode n = playable.node;
+			if (n == null || n.destroyed)
+				return;
+			foreach (PlayableNode i in n.inputs)
+				DestroySubgraph(new Playable(i));
+			DestroyPlayable(playable);
+		}
 		public void DestroyOutput<U>(U output) where U : struct, IPlayableOutput
 		{
 			if (output.output != null)
