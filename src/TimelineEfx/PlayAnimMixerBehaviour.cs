@@ -77,7 +77,7 @@ namespace TimelineEfx
             {
                 animationPlayableOutput.SetTarget(animator);
                 // The second argument is the port of the mixer that drives this output.
-                animationPlayableOutput.SetSourcePlayable(m_mixerPlayable, 3);
+                animationPlayableOutput.SetSourcePlayable(m_mixerPlayable, 0);
             }
         }
 
