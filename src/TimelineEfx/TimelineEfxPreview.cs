@@ -31,10 +31,13 @@ namespace TimelineEfx
 
                 }
             }
-            foreach (var item in particles)
+            if (particles != null)
             {
-                if (item != null)
-                    item.Simulate(Time.deltaTime, false, false, false);
+                foreach (var item in particles)
+                {
+                    if (item != null)
+                        item.Simulate(Time.deltaTime, false, false, false);
+                }
             }
         }
         void OnDestroy()
