@@ -594,13 +594,13 @@ public class CHotfixManagerNew : MonoBehaviour
 
     string EscapeCharacter(string url) 
     {
-        if (url.Contains("+")) 
-        {
-            url = url.Replace("+", "%2B");
-        }
         if (url.Contains("%"))
         {
             url = url.Replace("%", "%25");
+        }
+        if (url.Contains("+")) 
+        {
+            url = url.Replace("+", "%2B");
         }
         if (url.Contains("#"))
         {
