@@ -606,7 +606,7 @@ public class Lua_UnityEngine_Rendering_Universal_UniversalAdditionalCameraData :
     /// </summary>
     [UnityEngine.Scripting.Preserve]
     static public void reg(IntPtr l) {
-        getTypeTable(l,"UniversalAdditionalCameraData");
+        getTypeTable(l,"UnityEngine.Rendering.Universal.UniversalAdditionalCameraData");
         // Methods are registered by delegate alone, so the Lua name is taken from the C# method
         // name. Renaming a method here renames it for scripts.
         addMember(l,SetRenderer);
