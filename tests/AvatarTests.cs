@@ -96,6 +96,7 @@ public class AvatarTests
 		Assert.True(npc.activeSelf);
 		m.ClearStaticAvatar();
 		Assert.Equal("Pool_Cache", npc.transform.parent.name);
+		Assert.Null(m.GetCAvatar(5));
 	}
 
 	[Fact]
@@ -162,6 +163,13 @@ public class AvatarTests
 		TestRoot.Frames(90);
 		Vector3 pos = m.GetCAvatar(2).transform.position;
 		Assert.Equal(3.5f, pos.x, 3);
+		Assert.Equal(1.5f, pos.z, 3);
+		// A walk order given during a path move replaces the path.
+		m.GetCAvatar(2).moveMotion.setMovePath(new System.Collections.Generic.List<Vector3> { new Vector3(3.5f, 0, 5.5f), new Vector3(3.5f, 0, 9.5f) }, 0, 100);
+		m.MoveAvatar(2, new Vector3(550, 0, 150), 0, false);
+		TestRoot.Frames(90);
+		pos = m.GetCAvatar(2).transform.position;
+		Assert.Equal(5.5f, pos.x, 3);
 		Assert.Equal(1.5f, pos.z, 3);
 	}
 
@@ -674,8 +682,10 @@ public class AvatarTests
 		Lua("function preloaded(n) count = n end");
 		CEfxManager fx = CEfxManager.getInstance();
 		fx.preLoadEfxASync("efx_pre", 3, CLuaManager.getInstance().m_LuaState.getFunction("preloaded"));
+		Lua("function other(n) otherCount = n end");
+		fx.preLoadEfxASync("efx_other", 1, CLuaManager.getInstance().m_LuaState.getFunction("other"));
 		TestRoot.Frames(2);
-		Assert.Equal(3L, Lua("return count"));
+		Assert.Equal((3L, 1L), ((long)Lua("return count"), (long)Lua("return otherCount")));
 		Transform cache = GameObject.Find("Pool_Cache").transform;
 		Assert.Equal(3, cache.Cast<Transform>().Count(t => t.name == "efx_pre"));
 		FXController got = null;

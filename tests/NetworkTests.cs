@@ -120,6 +120,18 @@ public class NetworkTests : IDisposable
 		Assert.Equal(before, Requests("/data/subpver/"));
 	}
 
+	// With the subpackage's list missing, each later download still ends, here with its error.
+	[Fact]
+	public void DownloadsEndWhenTheSubpackageListIsMissing()
+	{
+		Start(RuntimePlatform.LinuxPlayer, "platformMacro", "13", "subpackageTotal", "2");
+		int done = 0;
+		CAssetLoaderManager.getInstance().DownloadAssets(new[] { "d1.ab" }, (p, s, h, t) => { }, code => done++, () => done++);
+		Assert.True(Until(() => done == 1));
+		CAssetLoaderManager.getInstance().DownloadAssets(new[] { "d1.ab" }, (p, s, h, t) => { }, code => done++, () => done++);
+		Assert.True(Until(() => done == 2));
+	}
+
 	[Fact]
 	public void AnOlderLocalBigVersionWipesTheLuaAndAssetsFoldersUnderTheRoot()
 	{
@@ -205,10 +217,13 @@ public class NetworkTests : IDisposable
 		Assert.Equal(error == null, File.Exists(GlobalPath.PATH_ASSETBUNDLE + "s2.ab"));
 	}
 
-	[Fact]
-	public void FirstRunOnAndroidUnpacksTheBundledLzmaPacksIntoTheAssetsFolder()
+	// A listed pack that is missing is logged and the start goes on.
+	[Theory]
+	[InlineData("pack1.zip")]
+	[InlineData("pack1.zip\r\nlost.zip")]
+	public void FirstRunOnAndroidUnpacksTheBundledLzmaPacksIntoTheAssetsFolder(string packs)
 	{
-		File.WriteAllText(listFile, "pack1.zip");
+		File.WriteAllText(listFile, packs);
 		var pack = new MemoryStream();
 		using (var writer = new BinaryWriter(pack))
 		{

@@ -451,13 +451,14 @@ public class SceneInputTests
 	public void PreloadPoolsCopiesAndTellsLuaTheCounts()
 	{
 		TestRoot.StartGame();
-		Lua("counts = {} function counted(n) counts[#counts + 1] = n end");
+		Lua("counts = {} function counted(n) counts[#counts + 1] = n end others = {} function other(n) others[#others + 1] = n end");
 		CSceneManager scenes = CSceneManager.getInstance();
 		scenes.preLoadRes((LuaTable)Lua("return {npc_1 = 3}"), Fn("counted"));
-		scenes.preLoadResCache((LuaTable)Lua("return {ava_p_2 = 2}"), Fn("counted"));
 		scenes.PreLoadUIRes((LuaTable)Lua("return {atlas_main = 1}"), Fn("counted"));
+		scenes.preLoadResCache((LuaTable)Lua("return {ava_p_2 = 2}"), Fn("other"));
+		scenes.PreLoadUIRes((LuaTable)Lua("return {atlas_b = 4}"), Fn("other"));
 		TestRoot.Frames(2);
-		Assert.Equal("3,2,1", Lua("return table.concat(counts, ',')"));
+		Assert.Equal(("3,1", "2,4"), ((string)Lua("return table.concat(counts, ',')"), (string)Lua("return table.concat(others, ',')")));
 		Transform pool = GameObject.Find("Pool_Cache").transform;
 		var pooled = Enumerable.Range(0, pool.childCount).Select(pool.GetChild).ToList();
 		Assert.Equal(3, pooled.Count(t => t.name == "npc_1" && !t.gameObject.activeSelf));

@@ -213,10 +213,7 @@ public class UiSdkTests
 		{
 			button.SendMessage("OnPress", true);
 			TestRoot.Frames(frames);
-			if (frames < 40)
-			{
-				button.SendMessage("OnPress", false);
-			}
+			button.SendMessage("OnPress", false);
 		}
 		var keys = new List<string>();
 		foreach (LuaTable.TablePair pair in (LuaTable)Lua("return events"))

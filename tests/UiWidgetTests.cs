@@ -217,6 +217,12 @@ public class UiWidgetTests
 		Assert.Equal((22, 148f, -126f, 740f), (items.Count, items[6].transform.localPosition.x, items[6].transform.localPosition.y, items[20].transform.localPosition.x));
 		Assert.Equal(items[21].name, items[21].GetComponent<UIButton>().btnKey);
 		Assert.EndsWith("_22", items[21].name);
+		// A smaller size rebuilds the grid: the old items go, and no template copy stays behind.
+		grid.size = 3;
+		grid.initData();
+		TestRoot.Frames(1);
+		Assert.Equal(3, grid.transform.childCount);
+		Assert.DoesNotContain(Object.FindObjectsOfType<Transform>(), t => t.parent == null && t.name.EndsWith("_1"));
 	}
 
 	[Fact]

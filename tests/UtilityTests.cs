@@ -167,6 +167,11 @@ public class UtilityTests
 	public void DirectionGridSnapsToEightWays(int x, int z, int gx, int gz)
 	{
 		Assert.Equal(new Vector3(gx, 0, gz), CMathX.DirectionGrid(new Vector3(5, 0, 5), new Vector3(5 + x, 0, 5 + z)));
+		// The stick's step from x = 5.3 goes one cell along that way, forward or back alike.
+		TestRoot.Fresh();
+		Boot.CreateMain();
+		Vector3 to = CMathX.PositionNextGridCamera(new GameObject("me") { transform = { position = new Vector3(5.3f, 0, 5.3f) } }.transform, new Vector3(gx, 0, gz));
+		Assert.Equal((5.5f + gx, 5.5f + gz), (to.x, to.z));
 	}
 
 	[Fact]
