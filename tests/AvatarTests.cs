@@ -141,7 +141,7 @@ public class AvatarTests
 		Transform panel = ui.GetHeadUI(1).transform.parent;
 		Assert.Equal(("HeadPanel_0", 5), (panel.name, panel.GetComponent<UIPanel>().depth));
 		Assert.Same(CCamera.getInstance().uiGame.transform, panel.parent);
-		// Job 40: Lua enables the head UI through the engine's Behaviour, and the player's head then follows it.
+		// Lua enables the head UI through the engine's Behaviour, and the player's head then follows it.
 		Vector3 hidden = ui.GetHeadUI(1).transform.localPosition;
 		TestRoot.Frames(1);
 		Assert.Equal(hidden, ui.GetHeadUI(1).transform.localPosition);
@@ -417,7 +417,7 @@ public class AvatarTests
 		Assert.Null(Label(b, "-9"));
 	}
 
-	// Job 39: the other world's numbers go under the clone of the view, on the Blood_Huanjing layer, and only there.
+	// The other world's numbers go under the clone of the view, on the Blood_Huanjing layer, and only there.
 	[Fact]
 	public void HuanjingNumbersLandUnderTheClonedView()
 	{

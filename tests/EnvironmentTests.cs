@@ -186,7 +186,7 @@ public class EnvironmentTests
 		}
 	}
 
-	// Job 43: the test rig's buttons switch the weather when the mouse is released on them (GUI's y runs down the screen).
+	// The test rig's buttons switch the weather when the mouse is released on them (GUI's y runs down the screen).
 	[Fact]
 	public void TestRigButtonSwitchesTheWeatherOnRelease()
 	{

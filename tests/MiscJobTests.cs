@@ -96,7 +96,7 @@ public class MiscJobTests
 		Assert.Same(role.transform, rpg.target);
 		Assert.Equal(9, rpg.distance);
 		Assert.False(rpg.stayBehindTarget);
-		// Job 43: a held W walks the role the way the camera looks, half a unit a frame.
+		// A held W walks the role the way the camera looks, half a unit a frame.
 		Vector3 start = role.transform.position, ahead = cam.transform.forward;
 		Host.keys.Add(KeyCode.W);
 		TestRoot.Frames(4);

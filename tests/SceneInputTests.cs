@@ -204,7 +204,7 @@ public class SceneInputTests
 		Near(new Vector3(30, 90, 0), follow.transform.eulerAngles);
 	}
 
-	// Job 46: at rest the camera keeps its view; a notch of the wheel zooms in a step and a left drag of 20 pixels turns it 10 degrees.
+	// At rest the camera keeps its view; a notch of the wheel zooms in a step and a left drag of 20 pixels turns it 10 degrees.
 	[Fact]
 	public void OrbitCameraKeepsItsViewUntilTheWheelZoomsAndADragTurnsIt()
 	{
@@ -513,7 +513,7 @@ public class SceneInputTests
 		Assert.Equal(walkable == 1, CAPathGrid.getInstance().IsWalkable(new Vector3(x, 0, z)));
 	}
 
-	// Job 53: a height of the caller's own is found by a ray down onto the Map layer, at x 0, z 0 as anywhere.
+	// A height of the caller's own is found by a ray down onto the Map layer, at x 0, z 0 as anywhere.
 	[Fact]
 	public void FloorUnderAGivenHeightIsTheMapColliderBelow()
 	{
@@ -582,7 +582,7 @@ public class SceneInputTests
 		return m.GetMyself();
 	}
 
-	// Job 41: a held W key pushes the stick; each step asks Lua to move the player over a floor of box colliders
+	// A held W key pushes the stick; each step asks Lua to move the player over a floor of box colliders
 	// on the Map layer, and fails where the floor's collider is off.
 	[Fact]
 	public void HeldKeyMovesThePlayerOverTheFloorAndFailsWhereThereIsNone()
@@ -607,7 +607,7 @@ public class SceneInputTests
 		Assert.Equal((2L, 1L), ((long)Lua("return moves"), (long)Lua("return fails")));
 	}
 
-	// Job 42: the held mouse is reported to Lua each frame, its release once; only a short, still
+	// The held mouse is reported to Lua each frame, its release once; only a short, still
 	// press is a click, which asks Lua to move the player.
 	[Fact]
 	public void MousePressDragsAndAShortStillClickMovesThePlayer()

@@ -176,7 +176,7 @@ public class UiWidgetTests
 		Assert.Single(list.poolParent.GetComponentsInChildren<UIWidget>(true));
 	}
 
-	// Job 58: as NGUI scrolls, the panel moves its content up and its clip offset down; a row that left the clip region goes
+	// As NGUI scrolls, the panel moves its content up and its clip offset down; a row that left the clip region goes
 	// to the pool and comes back as the next row below.
 	[Fact]
 	public void LoopListRecyclesTheRowsThatScrollOutOfItsPanel()
@@ -529,7 +529,7 @@ public class UiWidgetTests
 		Assert.Equal(" model", Keys());
 	}
 
-	// Job 62: CAvatarModel, the UI's 3-D model: a Play's end callback also fires when another Play starts.
+	// CAvatarModel, the UI's 3-D model: a Play's end callback also fires when another Play starts.
 	[Fact]
 	public void ANewPlayEndsTheModelsPendingPlay()
 	{
