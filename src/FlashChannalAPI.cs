@@ -357,9 +357,10 @@ public class FlashChannalAPI : PCChannalBase
                 Dictionary<string, object> dict = Json.Deserialize(result) as Dictionary<string, object>;
                 LuaTable ret = new LuaTable(CLuaManager.getInstance().m_LuaState);
                 ret["resultID"] = resultID;
-                // Lower-cased text, so Lua sees "true" or "false" rather than a boolean.
-                ret["success"] = dict["success"].ToString().ToLower();
-                ret["content"] = dict["content"].ToString();
+                // Lower-cased text, so Lua sees "true" or "false" rather than a boolean. A plain-text
+                // answer is the text itself, legal when it comes back unchanged.
+                ret["success"] = dict != null ? dict["success"].ToString().ToLower() : (result == msg).ToString().ToLower();
+                ret["content"] = dict != null ? Convert.ToString(dict["content"]) : result;
                 CLuaManager.getInstance().callFunction("sdk_action.ReplaceBadWordBackFlash", new object[]
                 {
                     ret

@@ -89,6 +89,18 @@ public class ChannelTests : IDisposable
 			Assert.True(Until(() => gateway.Requests.Count == 2));
 			Assert.Equal("POST sdk-gateway.example/apip/paySN521S00/sendRole gkey=g&server_id=s12&qid=u1&name=Ann&level=10&role_id=5&guild_id=8", gateway.Requests[1]);
 
+			// The chat filter may answer with the text itself, or with no content when the text is legal.
+			CLuaManager.getInstance().m_LuaState.doString("sdk_action = {ReplaceBadWordBackFlash = function(t) got = t.success .. ' ' .. t.content end}");
+			gateway.Put("apip/paySN521S00/realchat", "h*");
+			flash.ReplaceBadWordFlash("hi", 2, "9");
+			Assert.True(Until(() => CLuaManager.getInstance().m_LuaState.doString("return got") != null));
+			Assert.Equal("false h*", CLuaManager.getInstance().m_LuaState.doString("return got"));
+			gateway.Put("apip/paySN521S00/realchat", "{\"success\":true,\"content\":null}");
+			CLuaManager.getInstance().m_LuaState.doString("got = nil");
+			flash.ReplaceBadWordFlash("hi", 2, "9");
+			Assert.True(Until(() => CLuaManager.getInstance().m_LuaState.doString("return got") != null));
+			Assert.Equal("true ", CLuaManager.getInstance().m_LuaState.doString("return got"));
+
 			flash.Pay("6 0 Gem S1 5 12 7 3");
 			Assert.True(Until(() => log.Exists(line => line.StartsWith("Win32Exception"))));
 			Assert.Contains("Pay web :https://game.flash.cn/order/qrcode?gkey=g&server_id=12&uid=u1&money=6&product_name=Gem&ext=7%7C3%7CGem%7C12%7C5%7C6&callback_info=cb&sign=SIGN", log);
