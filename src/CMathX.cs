@@ -121,9 +121,9 @@ public class CMathX
     /// </summary>
     public static Vector3 EularOfHorizontal(Vector3 _from, Vector3 _to)
     {
-        // Vector3.Angle is unsigned, so targets to the left and right of forward give the same Y;
-        // the value is always in [-180, 0].
-        tmpPos.Set(0, -Vector3.Angle(new Vector3(_to.x - _from.x, 0, _to.z - _from.z), Vector3.forward), 0);
+        // Vector3.Angle is unsigned; the side of the target (x) gives its sign, so a target to the
+        // right turns to +90 and one to the left to -90.
+        tmpPos.Set(0, Mathf.Sign(_to.x - _from.x) * Vector3.Angle(new Vector3(_to.x - _from.x, 0, _to.z - _from.z), Vector3.forward), 0);
 
         return tmpPos;
     }

@@ -151,6 +151,8 @@ public class UtilityTests
 		Assert.Equal(new Vector3(1, 1, 1), CMathX.VectorTranslator(new Vector3(1.2f, 1.7f, 1.9f), 1, 0, true));
 		Assert.Equal(Vector3.zero, CMathX.EularAngle(Vector3.zero));
 		Assert.Equal(90f, CMathX.EularAngle(Vector3.zero, Vector3.right).y, 3);
+		Assert.Equal(90f, CMathX.EularOfHorizontal(Vector3.zero, Vector3.right).y, 3);
+		Assert.Equal(-90f, CMathX.EularOfHorizontal(Vector3.one, new Vector3(0, 5, 1)).y, 3);
 		Assert.Equal(new Vector3(1, 1, 0), CMathX.GetBezierPoint(Vector3.zero, new Vector3(1, 2, 0), new Vector3(2, 0, 0), 0.5f));
 		Assert.Equal(new Vector3(2, 0, 0), CMathX.GetBezierPoint(Vector3.zero, Vector3.one, new Vector3(2, 0, 0), 3));
 		Assert.True(CMathX.CompareGrid(new Vector3(-0.5f, 0, 1.2f), new Vector3(-0.1f, 9, 1.9f)));
