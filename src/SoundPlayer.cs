@@ -127,8 +127,9 @@ public class SoundPlayer : MonoBehaviour
 
     public void setVolume(float _value)
     {
-        // This volume is replaced on the next Update unless isWeak is set, since Update reapplies
-        // base times category.
+        // The value becomes the base, which the next Update multiplies by the category volume
+        // as it does the inspector's.
+        m_volume = _value;
         audioSource.volume = _value;
     }
 

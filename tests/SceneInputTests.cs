@@ -387,6 +387,9 @@ public class SceneInputTests
 		SoundPlayer hit = sounds.getSound("wav_2_hit");
 		Assert.True(hit.audioSource.isPlaying && !hit.audioSource.loop);
 		Assert.Equal(0.25f, hit.audioSource.volume);
+		sounds.setSoundVolume("wav_2_hit", 0.8f);
+		TestRoot.Frames(1);
+		Assert.Equal(0.2f, hit.audioSource.volume, 0.001f);
 		sounds.stopSound("wav_2_hit");
 		TestRoot.Frames(1);
 		Assert.False(hit.gameObject.activeSelf || hit.isPlay);
