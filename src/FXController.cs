@@ -225,6 +225,10 @@ public class FXController : MonoBehaviour {
         }
     }
     void OnDisable() {
+        // play turns a loop effect's component off while its object stays active: that is no disable.
+        if (IsLoop && gameObject.activeInHierarchy) {
+            return;
+        }
         // A disable outside recycling still releases this skill effect from curShowCount.
         if (!isRecycle) {
             isDisable = true;

@@ -467,6 +467,14 @@ public class AvatarTests
 		Assert.Equal("Pool_Cache", e.transform.parent.name);
 		Assert.Equal(0, fx.curShowCount);
 		Assert.Same(e, fx.getEffect("efx_hit", null, false));
+
+		// A loop effect plays on with its component off, and counts once.
+		FXController loop = fx.getEffect("efx_aura", null, false);
+		loop.IsLoop = true;
+		fx.createAndPlay(loop);
+		TestRoot.Frames(90);
+		Assert.True(loop.gameObject.activeSelf);
+		Assert.Equal(1, fx.curShowCount);
 	}
 
 	[Fact]
