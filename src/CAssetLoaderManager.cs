@@ -692,6 +692,9 @@ public class CFirstAssetLoaderManager
                 yield return new WaitForSeconds(5);
             }
         }
+        // Both tries failed: the start goes on without the flag, so the next start asks again.
+        CLoadSlider.Instance().CloseLoadSliderUI();
+        if (complete != null) complete(null);
     }
 
     private void ReHttpSubPackageCheck(string dataAsText)

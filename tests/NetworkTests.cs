@@ -133,6 +133,18 @@ public class NetworkTests : IDisposable
 	}
 
 	[Fact]
+	public void FirstAssetsEndWhenTheirParameterFileIsMissing()
+	{
+		Start(RuntimePlatform.LinuxPlayer, "platformMacro", "13");
+		bool done = false;
+		new CFirstAssetLoaderManager().BeginSubPackage(o => done = true);
+		Assert.True(CLoadSlider.Instance().Exists());
+		Assert.True(Until(() => done));
+		Assert.False(CLoadSlider.Instance().Exists());
+		Assert.Null(GameData.getInstance().GetLocalValue("First Asset Download"));
+	}
+
+	[Fact]
 	public void AnOlderLocalBigVersionWipesTheLuaAndAssetsFoldersUnderTheRoot()
 	{
 		string beside = TestRoot.Fresh() + "lua";
