@@ -337,7 +337,7 @@ public class CAssetLoaderManager : MonoBehaviour
 
 		if(m_request == null)
 		{
-			m_request = new CSubpackageRequest.CSubPackageRequest(url.Split('/')[2], 80);
+			m_request = new CSubpackageRequest.CSubPackageRequest(url.Split('/')[2], new Uri(url).Port);
 		}
 		else
 		{

@@ -227,7 +227,7 @@ public class CSubPackageManager : MonoBehaviour
 
         if (m_request == null)
         {
-            m_request = new CSubPackageRequest(requestUrl.Split('/')[2], 80);
+            m_request = new CSubPackageRequest(requestUrl.Split('/')[2], new Uri(requestUrl).Port);
         }
         else
         {

@@ -474,7 +474,7 @@ public class GlobalPath {
             if (package_type == (int)PACKAGE_TYPE.INT_N || external_test) {
                 ret = "http://";
             } else {
-                ret = "http://";
+                ret = "https://";
             }
             return ret;
         }

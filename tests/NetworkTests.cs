@@ -4,6 +4,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using ICSharpCode.SharpZipLib.Zip;
@@ -16,11 +18,16 @@ using Xunit;
 public class NetworkTests : IDisposable
 {
 	readonly PublisherServer server = new PublisherServer(Directory.CreateTempSubdirectory().FullName);
+	// A release package reaches the publisher over https: the same files, served on 443 with a certificate this machine trusts.
+	readonly PublisherServer secure;
+	static readonly X509Certificate2 certificate = Certificate("pkg.publisher.example", "cdn.publisher.example");
 	readonly string listFile = Host.resourcesFolder + "/txt/list_asset_default.txt";
 	readonly string list;
 
 	public NetworkTests()
 	{
+		Trust(store => store.Add(certificate));
+		secure = new PublisherServer(server.folder, 443, certificate);
 		TestRoot.Fresh();
 		list = File.ReadAllText(listFile);
 	}
@@ -29,6 +36,8 @@ public class NetworkTests : IDisposable
 	{
 		Thread.Sleep(50); // the requests of the last frame reach this test's server, not the next one's
 		server.Dispose();
+		secure.Dispose();
+		Trust(store => store.Remove(certificate));
 		Directory.Delete(server.folder, true);
 		File.WriteAllText(listFile, list);
 		File.Delete(GlobalPath.PATH_GAME_DATA_ROOT);
@@ -42,6 +51,26 @@ public class NetworkTests : IDisposable
 		Directory.CreateDirectory(GlobalPath.PATH_ASSETBUNDLE);
 		Directory.CreateDirectory(GlobalPath.PATH_LUA);
 		File.Delete(GlobalPath.PATH_LUA + "patch.zip");
+	}
+
+	static X509Certificate2 Certificate(params string[] hosts)
+	{
+		var names = new SubjectAlternativeNameBuilder();
+		foreach (string host in hosts)
+			names.AddDnsName(host);
+		var request = new CertificateRequest("CN=" + hosts[0], RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+		request.CertificateExtensions.Add(names.Build());
+		return request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
+	}
+
+	// This user's trusted roots, which every https request here checks against.
+	static void Trust(Action<X509Store> change)
+	{
+		using (var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+		{
+			store.Open(OpenFlags.ReadWrite);
+			change(store);
+		}
 	}
 
 	static void ResetGlobalPath()
@@ -81,7 +110,7 @@ public class NetworkTests : IDisposable
 
 	int Requests(string part)
 	{
-		return server.Requests.Count(r => r.Contains(part));
+		return server.Requests.Concat(secure.Requests).Count(r => r.Contains(part));
 	}
 
 	static object Lua(string code)
@@ -186,6 +215,8 @@ public class NetworkTests : IDisposable
 		Assert.Contains("CMainwork.InitGameReal", log);
 		Assert.Equal("patched", Lua("return (require('patch.hello'))"));
 		Assert.Equal("1", GameData.getInstance().GetLocalValue(GameData.key_miniVersion));
+		Assert.Contains("GET cdn.publisher.example/data/cqvernew/a/1/lua/patch.zip", secure.Requests);
+		Assert.DoesNotContain(server.Requests, r => r.Contains("publisher.example/"));
 		Until(() => Requests("&step=35&") == 1);
 		Assert.Equal(new[] { 1, 1 }, new[] { 30, 31 }.Select(step => Requests("&step=" + step + "&")));
 	}
@@ -219,7 +250,7 @@ public class NetworkTests : IDisposable
 		server.Put("data/subpver/a/1/2/13/1_2.ab", "s1.ab,s2.ab");
 		server.Put("data/subpver/a/1/2/13/s1.ab", "one");
 		server.Put("data/subpver/a/1/2/13/s2.ab", "two");
-		Start(RuntimePlatform.LinuxPlayer, "platformMacro", "13");
+		Start(RuntimePlatform.LinuxPlayer, "packgeType", "4", "platformMacro", "13");
 		Lua("function progress(rate, speed) rate_ = rate end function fail(code) error_ = code end");
 		LuaState lua = CLuaManager.getInstance().m_LuaState;
 		CSubPackageManager.getInstance().BeginSubPackage(2, lua.getFunction("progress"), lua.getFunction("fail"));
