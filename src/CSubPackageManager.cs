@@ -131,6 +131,7 @@ public class CSubPackageManager : MonoBehaviour
                 yield break;
             }
         }
+        Error(ERR_CODE_REQUEST);
     }
 
     void ReHttpSubPackageCheck(string dataAsText)

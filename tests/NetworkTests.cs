@@ -244,9 +244,11 @@ public class NetworkTests : IDisposable
 	[InlineData("0|6|x|2|1|13", 404L)] // nothing to download
 	[InlineData("1|6|x|2|9|13", 403L)] // for another big version
 	[InlineData("1|6|x|2|1|5", 500L)] // for another platform
+	[InlineData(null, 400L)] // no answer to any try
 	public void SubpackageDownloadsItsListedFiles(string answer, long? error)
 	{
-		server.Put("data/subpver/a/1/2/13/1_ver.txt", answer);
+		if (answer != null)
+			server.Put("data/subpver/a/1/2/13/1_ver.txt", answer);
 		server.Put("data/subpver/a/1/2/13/1_2.ab", "s1.ab,s2.ab");
 		server.Put("data/subpver/a/1/2/13/s1.ab", "one");
 		server.Put("data/subpver/a/1/2/13/s2.ab", "two");
