@@ -40,7 +40,8 @@ using UnityEngine.UI;
         {
             var angles = transform.eulerAngles;
             targetX = x = angles.y;
-            targetY = y = ClampAngle(angles.x, yMinLimit, yMaxLimit);
+            // eulerAngles gives 0 to 360: a camera tilted up 10 degrees reads 350, which is -10 here.
+            targetY = y = ClampAngle(Mathf.DeltaAngle(0, angles.x), yMinLimit, yMaxLimit);
             targetDistance = distance;
         }
 

@@ -227,6 +227,15 @@ public class SceneInputTests
 		TestRoot.Frames(60);
 		Near(new Vector3(20, 100, 0), go.transform.eulerAngles);
 		Near(pivot.position + Quaternion.Euler(20, 100, 0) * new Vector3(0, 0, -9), go.transform.position);
+
+		// A camera tilted up keeps its tilt.
+		Host.mouseButtons[0] = false;
+		orbit.transform.eulerAngles = new Vector3(-10, 0, 0);
+		ChinarCamera up = go.AddComponent<ChinarCamera>();
+		up.pivot = pivot;
+		Object.Destroy(orbit);
+		TestRoot.Frames(60);
+		Near(new Vector3(350, 0, 0), go.transform.eulerAngles);
 	}
 
 	[Theory]
